@@ -8,7 +8,6 @@ namespace Welririx.Resources
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.ComponentCode;
 	using Welririx.Core.Data;
 
 	#region === ResourcePoolBase class ================================

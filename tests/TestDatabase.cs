@@ -1,0 +1,53 @@
+using System;
+using System.IO;
+using Welririx.Core;
+using Welririx.Core.AccessControl;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Welririx.Resources.Tests
+{
+	/// <summary>A new database from the schema script and a user of it, for one test.</summary>
+	public class TestDatabase : IDisposable
+	{
+		private readonly string m_File = Path.Combine(Path.GetTempPath(), "welririx-test-" + Guid.NewGuid().ToString("N") + ".db");
+
+		public TestDatabase()
+		{
+			Provider = DataProvider.CreateDatabase(m_File);
+			User = new UserInfo(Provider, "tester", null);
+		}
+
+		public DataProvider Provider { get; private set; }
+
+		public UserInfo User { get; private set; }
+
+		public T New<T>(string moniker) where T : class
+		{
+			return (T)ServerApplication.NewComponent("Welririx.Resources." + moniker, User);
+		}
+
+		public long Count(string sql)
+		{
+			using (var command = Provider.CreateCommand(sql))
+				return Convert.ToInt64(command.ExecuteScalar());
+		}
+
+		public static void Ok(Result result)
+		{
+			Assert.True(result.IsSuccess, result.Message);
+		}
+
+		public void Dispose()
+		{
+			ServerApplication.ClearRules();
+			Provider.Dispose();
+			Microsoft.Data.Sqlite.SqliteConnection.ClearAllPools();
+			File.Delete(m_File);
+			File.Delete(m_File + ".resources");
+		}
+	}
+}
