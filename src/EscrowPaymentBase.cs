@@ -13,7 +13,7 @@ namespace Welririx.Resources
 	/// Class EscrowPaymentBase
 	/// </summary>		
 	[System.CodeDom.Compiler.GeneratedCode( "Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0" ) ]
-	public abstract class EscrowPaymentBase : Welririx.Core.Business.Component, IEscrowPaymentBase
+	public abstract partial class EscrowPaymentBase : Welririx.Core.Business.Component, IEscrowPaymentBase
 	{
 		#region EscrowPaymentBase()
 		public EscrowPaymentBase() 

@@ -865,7 +865,7 @@ namespace Welririx.Resources
                         {
                             this._resourcePoolTypeBaseData.SetDirty("COMMENTS_SEARCH");
                             this._resourcePoolTypeBaseData.COMMENTS_SEARCH = ((string) (value));
-                            this.InternalOnPropertyChanged("COMMENTS", this._resourcePoolTypeBaseData.COMMENTS);
+                            this.InternalOnPropertyChanged("COMMENTS_SEARCH", this._resourcePoolTypeBaseData.COMMENTS_SEARCH);
                         }
                         if (IsEmptyValue(value))
                         {

@@ -1,5 +1,5 @@
 // Stand-in for the framework's Welririx.Core.AccessControl (the real framework is not available): the
-// user's context, and the access users of table ZACCUSR.
+// user's context and the access-user interfaces.
 using System;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

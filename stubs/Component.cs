@@ -143,12 +143,19 @@ namespace Welririx.Core.Business
 				return new Result(this, (long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error,
 					LoadLocalString("Component_ErrorInvalidValue", name, expected, Convert.ToString(value)));
 			}
-			if (CanAutoLoad(name))
+			bool key = IsKeyColumn(name);
+			if (!key && CanAutoLoad(name))
 				LoadByKey();
 			if (!Equals(current, value))
 			{
 				data.SetDirty(name);
 				data.SetValue(name, value);
+				if (key)
+				{
+					IsValid = false;
+					IsLoaded = false;
+					NotifyParent();
+				}
 				InternalOnPropertyChanged(name.ToUpperInvariant(), value);
 			}
 			if (IsEmptyValue(value))

@@ -182,14 +182,19 @@ namespace Welririx.Core.Data
 		/// <summary>The main database file; the Resources database is the file of the same name with ".resources" added.</summary>
 		public string DatabaseFile { get; private set; }
 
-		/// <summary>Creates the two database files from the module's schema script and returns their provider.</summary>
+		/// <summary>Creates the two database files from the schema scripts (the module's and the cashiering stand-in's) and returns their provider.</summary>
 		public static DataProvider CreateDatabase(string databaseFile)
 		{
 			DataProvider provider = new DataProvider(databaseFile);
-			using (Stream stream = typeof(DataProvider).Assembly.GetManifestResourceStream("Welririx.Resources.Schema.sql"))
-			using (StreamReader reader = new StreamReader(stream))
-			using (SqliteCommand command = provider.CreateCommand(reader.ReadToEnd()))
-				command.ExecuteNonQuery();
+			foreach (string name in typeof(DataProvider).Assembly.GetManifestResourceNames())
+			{
+				if (!name.EndsWith(".Schema.sql", StringComparison.Ordinal))
+					continue;
+				using (Stream stream = typeof(DataProvider).Assembly.GetManifestResourceStream(name))
+				using (StreamReader reader = new StreamReader(stream))
+				using (SqliteCommand command = provider.CreateCommand(reader.ReadToEnd()))
+					command.ExecuteNonQuery();
+			}
 			return provider;
 		}
 

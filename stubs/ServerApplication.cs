@@ -38,6 +38,12 @@ namespace Welririx.Core
 			return NewComponent(moniker, null, user);
 		}
 
+		/// <summary>The builder of query schemas by common ID for the provider's database.</summary>
+		public static Welririx.Adapter.Data.SchemaLoader GetSchemaLoader(Welririx.Core.Data.DataProvider provider)
+		{
+			return new Welririx.Adapter.Data.SchemaLoader();
+		}
+
 		/// <summary>A framework string formatted with the arguments; an unknown key gives the key and the arguments.</summary>
 		internal static string FormatFrameworkString(string key, string[] args)
 		{

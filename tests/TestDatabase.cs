@@ -41,6 +41,16 @@ namespace Welririx.Resources.Tests
 			Assert.True(result.IsSuccess, result.Message);
 		}
 
+		/// <summary>Asserts that the result failed with an item of the code.</summary>
+		public static void Refused(Result result, long code)
+		{
+			Assert.False(result.IsSuccess);
+			for (int i = 0; i < result.Count; i++)
+				if (result[i].Code == code)
+					return;
+			Assert.Fail("No item " + code + " in " + result.Message);
+		}
+
 		public void Dispose()
 		{
 			ServerApplication.ClearRules();
