@@ -131,8 +131,7 @@ namespace Welririx.Resources
 		{
 			get
 			{
-				decimal ah = 0;
-				return ah;
+				return GetTransactionTotal(EscrowTransactionType.Withdrawal);
 			}
 			set {}
 		}
@@ -141,8 +140,7 @@ namespace Welririx.Resources
 		{
 			get
 			{
-				decimal ah = 0;
-				return ah;
+				return GetTransactionTotal(EscrowTransactionType.Adjustment);
 			}
 			set {}
 		}
@@ -150,10 +148,24 @@ namespace Welririx.Resources
 		public decimal TotalCDRFeePayments
 		{
 			get{
-				decimal ah  = 0;
-				return ah;
+				return GetTransactionTotal(EscrowTransactionType.PaymentCDR);
 			}
 			set {}
+		}
+
+		// The signed sum of the account's transaction amounts of one type, as the balance sums all types.
+		private decimal GetTransactionTotal(EscrowTransactionType eType)
+		{
+			string strSQL = "SELECT SUM(TRANS.TRNAMT) TOTAL FROM Resources.ESCROWTRN TRANS WHERE TRANS.ESCROWACCTKEY = @key AND TRANS.TRNTYPE = @type";
+			System.Collections.Generic.Dictionary<string, object> oParameters = new System.Collections.Generic.Dictionary<string, object>();
+			oParameters["@key"] = this.EscrowAccountKey;
+			oParameters["@type"] = (int)eType;
+			DataSet ds = null;
+			if (DataServices.ExecSQL(this.UserInfo.UsersDefaultProvider, strSQL, oParameters, ref ds).IsSuccess && ds.Tables[0].Rows[0]["TOTAL"] != DBNull.Value)
+			{
+				return Convert.ToDecimal(ds.Tables[0].Rows[0]["TOTAL"]);
+			}
+			return 0;
 		}
 		#endregion
 
@@ -371,7 +383,7 @@ namespace Welririx.Resources
             
 			// These two adds make sure the joins behind the holder name and address columns are in
 			// the schema even when no filter brought them in.
-			if (!alAddedProps.Contains("EscrowAccount.AccountNumber"))
+			if (!alAddedProps.Contains("EscrowAccount.AccountHolder"))
 			{
 				resReturn += schemaLoader.AddToSchemaByCommonID(moduleAbbrv,"EscrowAccount.AccountHolder",ref dbSchema);
 			}
@@ -1038,8 +1050,9 @@ namespace Welririx.Resources
 
 									if (oTransaction != null)
 									{
-										// notice that payment is stored as a negative amount
-										oTransaction.TransactionAmount = -(oEscrowPayment.PaymentAmount);
+										// notice that payment is stored as a negative amount: the
+										// transaction's Add negates a withdrawal
+										oTransaction.TransactionAmount = oEscrowPayment.PaymentAmount;
 										oTransaction.TransactionBy = oEscrowPayment.TakenBy;
 										oTransaction.EscrowAccount = this;
 										oTransaction.EscrowPayment.EscrowPaymentKey = oEscrowPayment.EscrowPaymentKey;
@@ -1279,8 +1292,12 @@ namespace Welririx.Resources
 
 		public Result ProcessEscrowAccountPaymentReversal (decimal p_nAmountReversed)
 		{
-			Result resReturn = Result.Success;
-			return resReturn;
+			// The reversed amount is credited back as one CDR payment transaction, stored as given.
+			IEscrowTransaction oTransaction = (IEscrowTransaction)Welririx.Core.ServerApplication.NewComponent("Welririx.Resources.EscrowTransaction", null, this.UserInfo);
+			oTransaction.TransactionAmount = p_nAmountReversed;
+			oTransaction.EscrowAccount = this;
+			oTransaction.TransactionType = EscrowTransactionType.PaymentCDR;
+			return oTransaction.AddTransaction();
 		}
 		#endregion
 

@@ -175,12 +175,17 @@ namespace Welririx.Adapter.Data
 	/// <summary>Plain SQL on a provider.</summary>
 	public static class DataServices
 	{
-		/// <summary>Runs the SQL as written and fills a new DataSet with a table per result set.</summary>
+		/// <summary>Runs the SQL as written, with the parameters (name to value) if any, and fills a new DataSet with a table per result set.</summary>
 		public static Result ExecSQL(DataProvider provider, string sql, object parameters, ref DataSet ds)
 		{
 			ds = new DataSet();
 			using (SqliteCommand command = provider.CreateCommand(sql))
+			{
+				if (parameters is IDictionary<string, object>)
+					foreach (KeyValuePair<string, object> parameter in (IDictionary<string, object>)parameters)
+						command.Parameters.AddWithValue(parameter.Key, Component.ToDbValue(parameter.Value));
 				return Fill(command, ds);
+			}
 		}
 
 		/// <summary>Fills the DataSet from the command; REAL cells come back as decimal.</summary>

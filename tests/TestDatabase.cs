@@ -15,10 +15,10 @@ namespace Welririx.Resources.Tests
 	{
 		private readonly string m_File = Path.Combine(Path.GetTempPath(), "welririx-test-" + Guid.NewGuid().ToString("N") + ".db");
 
-		public TestDatabase()
+		public TestDatabase(string employeeID = null)
 		{
 			Provider = DataProvider.CreateDatabase(m_File);
-			User = new UserInfo(Provider, "tester", null);
+			User = new UserInfo(Provider, "tester", employeeID);
 		}
 
 		public DataProvider Provider { get; private set; }
