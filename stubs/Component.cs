@@ -136,13 +136,11 @@ namespace Welririx.Core.Business
 		public virtual Result SetDataValue(string name, object value)
 		{
 			IComponentData data = UnderlyingDataStore;
-			object current = data.HasColumn(name) ? data.GetValue(name) : null;
-			if (current == null || (value != null && value.GetType() != current.GetType()))
-			{
-				string expected = current == null ? "" : current.GetType().ToString();
+			Type type = data.ColumnType(name);
+			if (type == null || (value == null ? type.IsValueType : !type.IsInstanceOfType(value)))
 				return new Result(this, (long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error,
-					LoadLocalString("Component_ErrorInvalidValue", name, expected, Convert.ToString(value)));
-			}
+					LoadLocalString("Component_ErrorInvalidValue", name, type == null ? "" : type.ToString(), Convert.ToString(value)));
+			object current = data.GetValue(name);
 			bool key = IsKeyColumn(name);
 			if (!key && CanAutoLoad(name))
 				LoadByKey();

@@ -16,6 +16,8 @@ namespace Welririx.Core.Business
 		void ClearDirty();
 		/// <summary>True when the data class has a field for the column.</summary>
 		bool HasColumn(string column);
+		/// <summary>The type of the column's field; null when there is none.</summary>
+		Type ColumnType(string column);
 		object GetValue(string column);
 		void SetValue(string column, object value);
 		/// <summary>A copy of this data, flags included.</summary>
@@ -53,6 +55,8 @@ namespace Welririx.Core.Business
 		}
 
 		public bool HasColumn(string column) { return Field(column) != null; }
+
+		public Type ColumnType(string column) { FieldInfo field = Field(column); return field == null ? null : field.FieldType; }
 
 		public object GetValue(string column)
 		{
