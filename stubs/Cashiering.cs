@@ -4,8 +4,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -13,76 +11,6 @@ using Welririx.Resources;
 
 namespace Welririx.Cashiering
 {
-	/// <summary>Row data whose columns are its declared public fields, in order.</summary>
-	[Serializable]
-	public abstract class RowData<T> : ComponentData<T> where T : RowData<T>
-	{
-		private static readonly FieldInfo[] Fields = typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-
-		protected RowData() : base(Fields.Length) { }
-
-		public override int GetColumnIndex(string name)
-		{
-			return Array.FindIndex(Fields, f => f.Name == name.ToUpperInvariant());
-		}
-
-		protected override void Copy(T from, T to)
-		{
-			foreach (FieldInfo field in Fields)
-				field.SetValue(to, field.GetValue(from));
-		}
-
-		/// <summary>The metadata of the table of these columns in the main database; the first column is the key.</summary>
-		internal static SchemaTable Table(string name, string commonId, string moniker, string refTable)
-		{
-			SchemaTable table = new SchemaTable { Name = name, Owner = "main", CommonID = commonId, ProductFamily = "Cashiering", Moniker = moniker, HasNullRec = false, TableType = TableType.Transaction };
-			foreach (FieldInfo field in Fields)
-			{
-				Type type = field.FieldType;
-				SchemaColumn column = new SchemaColumn { Name = field.Name, CommonID = field.Name, ParentObject = table, DefaultValue = "",
-					DataType = type == typeof(int) || type == typeof(short) ? "I" : type == typeof(decimal) ? "C" : type == typeof(DateTime) ? "T" : "V" };
-				if (table.Columns.Count == 0)
-				{
-					column.Key = "PRIMARY";
-					column.RefTable = refTable;
-					table.PrimaryKeyColl.Add(field.Name);
-				}
-				table.Columns.Add(field.Name, column);
-			}
-			return table;
-		}
-	}
-
-	/// <summary>A component of the stand-in: one row of its table, keyed by its first column.</summary>
-	[Serializable]
-	public abstract class CashieringComponent<T> : Component where T : RowData<T>, new()
-	{
-		protected readonly T Data = new T();
-
-		protected CashieringComponent(string table)
-		{
-			m_sTableName = table;
-			KeyColumns.Add(new DBRef(table, Schema.PrimaryKeyColl[0]));
-			SetDefaultValues();
-		}
-
-		public override string SystemLicense { get { return ""; } }
-
-		public override IComponentData UnderlyingDataStore { get { return Data; } }
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = TheTable;
-			return Result.Success;
-		}
-
-		protected abstract SchemaTable TheTable { get; }
-
-		protected object Get(string column) { return GetDataValue(column); }
-
-		protected void Set(string column, object value) { SetDataValue(column, value); }
-	}
-
 	public interface IChargeSetup : IComponent
 	{
 		string ChargeType { get; set; }
@@ -90,12 +18,12 @@ namespace Welririx.Cashiering
 
 	/// <summary>The setup of a kind of charge, found by its charge type.</summary>
 	[Serializable]
-	public class ChargeSetup : CashieringComponent<ChargeSetup.Row>, IChargeSetup
+	public class ChargeSetup : RowComponent<ChargeSetup.Row>, IChargeSetup
 	{
 		[Serializable]
 		public class Row : RowData<Row> { public int CHARGESETUPKEY; public string CHARGETYPE; public string DESCRIPT; }
 
-		private static readonly SchemaTable Table = Row.Table("CHARGESETUP", "ChargeSetup", "Welririx.Cashiering.ChargeSetup", null);
+		private static readonly SchemaTable Table = Row.Table("main", "Cashiering", "CHARGESETUP", "ChargeSetup", "Welririx.Cashiering.ChargeSetup", null);
 
 		public ChargeSetup() : base("CHARGESETUP") { IDColumns.Add(new DBRef("CHARGESETUP", "CHARGETYPE")); }
 
@@ -121,7 +49,7 @@ namespace Welririx.Cashiering
 
 	/// <summary>An amount to collect at the register.</summary>
 	[Serializable]
-	public class Charge : CashieringComponent<Charge.Row>, ICharge
+	public class Charge : RowComponent<Charge.Row>, ICharge
 	{
 		[Serializable]
 		public class Row : RowData<Row>
@@ -130,7 +58,7 @@ namespace Welririx.Cashiering
 			public decimal TOTAL; public decimal SUBTOTAL; public int TENDERTYPE;
 		}
 
-		private static readonly SchemaTable Table = Row.Table("CHARGE", "Charge", "Welririx.Cashiering.Charge", "ZEQ_CHARGE");
+		private static readonly SchemaTable Table = Row.Table("main", "Cashiering", "CHARGE", "Charge", "Welririx.Cashiering.Charge", "ZEQ_CHARGE");
 		private IChargeSetup m_Setup;
 
 		public Charge() : base("CHARGE") { }
@@ -193,12 +121,12 @@ namespace Welririx.Cashiering
 
 	/// <summary>A cash-drawer transaction.</summary>
 	[Serializable]
-	public class DrawerTransaction : CashieringComponent<DrawerTransaction.Row>, IDrawerTransaction
+	public class DrawerTransaction : RowComponent<DrawerTransaction.Row>, IDrawerTransaction
 	{
 		[Serializable]
 		public class Row : RowData<Row> { public int TRNNO; public string ADDBY; public DateTime ADDDTTM; }
 
-		private static readonly SchemaTable Table = Row.Table("DRAWERTRN", "DrawerTransaction", "Welririx.Cashiering.DrawerTransaction", null);
+		private static readonly SchemaTable Table = Row.Table("main", "Cashiering", "DRAWERTRN", "DrawerTransaction", "Welririx.Cashiering.DrawerTransaction", null);
 
 		public DrawerTransaction() : base("DRAWERTRN") { }
 
@@ -231,7 +159,7 @@ namespace Welririx.Cashiering
 
 	/// <summary>A row that links a register transaction and its drawer transaction to an escrow payment and its account.</summary>
 	[Serializable]
-	public class RegisterTransactionEscrowPaymentLink : CashieringComponent<RegisterTransactionEscrowPaymentLink.Row>, IRegisterTransactionEscrowPaymentLink
+	public class RegisterTransactionEscrowPaymentLink : RowComponent<RegisterTransactionEscrowPaymentLink.Row>, IRegisterTransactionEscrowPaymentLink
 	{
 		[Serializable]
 		public class Row : RowData<Row>
@@ -240,7 +168,7 @@ namespace Welririx.Cashiering
 			public string ADDBY; public DateTime ADDDTTM;
 		}
 
-		private static readonly SchemaTable Table = Row.Table("REGTRNESCROWPAYLINK", "RegisterTransactionEscrowPaymentLink", "Welririx.Cashiering.RegisterTransactionEscrowPaymentLink", "ZEQ_REGTRNESCROWPAYLINK");
+		private static readonly SchemaTable Table = Row.Table("main", "Cashiering", "REGTRNESCROWPAYLINK", "RegisterTransactionEscrowPaymentLink", "Welririx.Cashiering.RegisterTransactionEscrowPaymentLink", "ZEQ_REGTRNESCROWPAYLINK");
 
 		public RegisterTransactionEscrowPaymentLink() : base("REGTRNESCROWPAYLINK") { }
 
