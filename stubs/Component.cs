@@ -140,11 +140,10 @@ namespace Welririx.Core.Business
 			if (type == null || (value == null ? type.IsValueType : !type.IsInstanceOfType(value)))
 				return new Result(this, (long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error,
 					LoadLocalString("Component_ErrorInvalidValue", name, type == null ? "" : type.ToString(), Convert.ToString(value)));
-			object current = data.GetValue(name);
 			bool key = IsKeyColumn(name);
 			if (!key && CanAutoLoad(name))
 				LoadByKey();
-			if (!Equals(current, value))
+			if (!Equals(data.GetValue(name), value))
 			{
 				data.SetDirty(name);
 				data.SetValue(name, value);
@@ -324,11 +323,11 @@ namespace Welririx.Core.Business
 				for (int i = 0; i < reader.FieldCount; i++)
 				{
 					string column = reader.GetName(i);
-					if (!data.HasColumn(column))
+					Type type = data.ColumnType(column);
+					if (type == null)
 						continue;
-					FieldInfo field = data.GetType().GetField(column.ToUpperInvariant(), BindingFlags.Public | BindingFlags.Instance);
 					object cell = reader.GetValue(i);
-					data.SetValue(column, FromDbValue(cell, field.FieldType));
+					data.SetValue(column, FromDbValue(cell, type));
 					if (cell is DBNull)
 						data.SetNull(column);
 					else
@@ -583,13 +582,14 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		public virtual Result Add() { return InTransaction("A_" + GetType().Name, AddInternal); }
+		public virtual Result Add() { return InTransaction("A_" + GetType().Name, AddInternal, 2031); }
 
-		public virtual Result Update() { return InTransaction("U_" + GetType().Name, UpdateInternal); }
+		public virtual Result Update() { return InTransaction("U_" + GetType().Name, UpdateInternal, 2032); }
 
-		public virtual Result Delete() { return InTransaction("D_" + GetType().Name, DeleteInternal); }
+		public virtual Result Delete() { return InTransaction("D_" + GetType().Name, DeleteInternal, 2033); }
 
-		private Result InTransaction(string name, Func<Result> work)
+		/// <summary>The work inside its own named transaction: committed on success, else rolled back; an exception gives errorCode.</summary>
+		private Result InTransaction(string name, Func<Result> work, long errorCode)
 		{
 			Result result = BeginTransaction(name);
 			if (!result.IsSuccess)
@@ -600,7 +600,7 @@ namespace Welririx.Core.Business
 			}
 			catch (Exception e)
 			{
-				result = new Result(this, 2031, ResultSeverity.Error, e.Message, e);
+				result = new Result(this, errorCode, ResultSeverity.Error, e.Message, e);
 			}
 			return result.IsSuccess ? result.Add(CommitTransaction(name)) : result + RollBackTransaction(name);
 		}

@@ -90,23 +90,16 @@ namespace Welririx.Resources.Tests
 		}
 
 		[Fact]
-		public void GetChildCreatesAMissingChildThatLoadsByTheParentsKey()
+		public void GetChildCreatesAChildOnTheNullRecordForAnUnsetReference()
 		{
-			TestDatabase.Ok(User(2).Add());
-			TestDatabase.Ok(User(3).Add());
-			IUserMessageType type = db.New<IUserMessageType>("UserMessageType");
-			type.Code = "NOTE";
-			TestDatabase.Ok(type.Add());
-			IUserMessage message = Message("NOTE");
-			TestDatabase.Ok(message.Add());
+			IUserMessage message = db.New<IUserMessage>("UserMessage");
 
-			IUserMessage loaded = db.New<IUserMessage>("UserMessage");
-			loaded.UserMessageKey = message.UserMessageKey;
-			IUserMessageType child = loaded.MessageType;
+			IUserMessageType child = message.MessageType;
 
-			Assert.Equal("NOTE", child.Code);
-			Assert.Same(child, loaded.MessageType);
+			Assert.Equal(" ", child.Code);
+			Assert.True(child.IsNullRec);
 			Assert.True(child.CheckInDatabase().IsSuccess);
+			Assert.Same(child, message.MessageType);
 		}
 	}
 }
