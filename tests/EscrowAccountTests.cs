@@ -6,7 +6,7 @@ namespace Welririx.Resources.Tests
 {
 	public class EscrowAccountTests : EscrowFixture
 	{
-		private const string Account = "Welririx.Resources.EscrowAccount";
+		private const string AccountClass = "Welririx.Resources.EscrowAccount";
 
 		[Fact]
 		public void AccountIsAddedLoadedUpdatedAndDeleted()
@@ -36,7 +36,7 @@ namespace Welririx.Resources.Tests
 		[InlineData("AfterAddEscrowAccount", 6699996)]
 		public void AccountRuleAnsweringFalseRefusesTheAdd(string rule, long code)
 		{
-			ServerApplication.RegisterRule(Account, rule, args => false);
+			ServerApplication.RegisterRule(AccountClass, rule, args => false);
 
 			TestDatabase.Refused(NewAccount("A-1", 0, 100).Add(), code);
 			Assert.Equal(0, Rows("ESCROWACCT"));
@@ -45,7 +45,7 @@ namespace Welririx.Resources.Tests
 		[Fact]
 		public void AccountRuleThatThrowsFailsTheAdd()
 		{
-			ServerApplication.RegisterRule(Account, "BeforeAddEscrowAccount", args => { throw new InvalidOperationException("rule broke"); });
+			ServerApplication.RegisterRule(AccountClass, "BeforeAddEscrowAccount", args => { throw new InvalidOperationException("rule broke"); });
 
 			TestDatabase.Refused(NewAccount("A-1", 0, 100).Add(), 6699999);
 			Assert.Equal(0, Rows("ESCROWACCT"));
@@ -81,7 +81,7 @@ namespace Welririx.Resources.Tests
 		{
 			EscrowAccount account = Account("A-1", 0, 1000, 0);
 			if (rule != null)
-				ServerApplication.RegisterRule(Account, rule, args => false);
+				ServerApplication.RegisterRule(AccountClass, rule, args => false);
 			IEscrowPayment payment = Payment(amount);
 			IEscrowTransaction transaction;
 
@@ -147,7 +147,7 @@ namespace Welririx.Resources.Tests
 		public void FeeRefundRuleAnsweringFalseRefusesIt()
 		{
 			EscrowAccount account = Account("A-1", 0, 1000, 0);
-			ServerApplication.RegisterRule(Account, "CDRFeeRefundTransactionBeforeAdd", args => false);
+			ServerApplication.RegisterRule(AccountClass, "CDRFeeRefundTransactionBeforeAdd", args => false);
 			IEscrowTransaction refund = Transaction(20);
 			refund.EscrowAccount = account;
 
@@ -233,7 +233,7 @@ namespace Welririx.Resources.Tests
 			IEscrowTransaction created;
 			TestDatabase.Ok(account.BeginTransaction("Batch"));
 			TestDatabase.Ok(account.AddEscrowDeposit(ref first, out created));
-			ServerApplication.RegisterRule(Account, "AfterAddEscrowDeposit", args => false);
+			ServerApplication.RegisterRule(AccountClass, "AfterAddEscrowDeposit", args => false);
 
 			Result failed = account.AddEscrowDeposit(ref second, out created);
 			TestDatabase.Ok(account.RollBackTransaction("Batch"));
