@@ -30,8 +30,6 @@ namespace Welririx.Cashiering
 		protected override SchemaTable TheTable { get { return Table; } }
 
 		public string ChargeType { get { return (string)Get("CHARGETYPE"); } set { Set("CHARGETYPE", value); } }
-
-		public string Description { get { return (string)Get("DESCRIPT"); } set { Set("DESCRIPT", value); } }
 	}
 
 	public interface ICharge : IComponent
@@ -96,8 +94,6 @@ namespace Welririx.Cashiering
 	public class ChargeCollection : IChargeCollection
 	{
 		private readonly List<ICharge> m_Charges = new List<ICharge>();
-
-		public int Count { get { return m_Charges.Count; } }
 
 		/// <summary>True when a charge for the same parent, tender type and details is in the collection.</summary>
 		public bool IsDuplicateCharge(ICharge charge)

@@ -27,12 +27,8 @@ namespace Welririx.Core.Business
 		/// <summary>Moniker of the element class.</summary>
 		protected abstract string ChildMoniker { get; }
 
-		public int PageSize { get; set; }
-
-		public int PageIndex { get; set; }
-
 		/// <summary>The loaded elements; the first access loads them.</summary>
-		public IList<IComponent> Items
+		private IList<IComponent> Items
 		{
 			get
 			{
@@ -43,8 +39,6 @@ namespace Welririx.Core.Business
 		}
 
 		public int Count { get { return Items.Count; } }
-
-		public IComponent this[int index] { get { return Items[index]; } }
 
 		public IEnumerator GetEnumerator() { return Items.GetEnumerator(); }
 

@@ -319,11 +319,9 @@ namespace Welririx.Core.Data
 
 namespace Welririx.Core.Data.Paging
 {
-	/// <summary>Paging of a loaded list.</summary>
+	/// <summary>Paging of a loaded list; the stand-in loads every row at once.</summary>
 	public interface IPager
 	{
-		int PageSize { get; set; }
-		int PageIndex { get; set; }
 	}
 
 	/// <summary>The rows of a query, as a DataSet.</summary>
