@@ -1050,8 +1050,7 @@ namespace Welririx.Resources
 
 									if (oTransaction != null)
 									{
-										// notice that payment is stored as a negative amount: the
-										// transaction's Add negates a withdrawal
+										// notice that payment is stored as a negative amount
 										oTransaction.TransactionAmount = oEscrowPayment.PaymentAmount;
 										oTransaction.TransactionBy = oEscrowPayment.TakenBy;
 										oTransaction.EscrowAccount = this;
