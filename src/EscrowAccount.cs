@@ -180,6 +180,7 @@ namespace Welririx.Resources
 		public Result TransferFunds(int toAccountKey, IEscrowTransaction transaction)
 		{
 			Result resReturn = Result.Success;
+			bool bInTransaction = false;
 			try
 			{
 				IEscrowAccount oToAccount = (IEscrowAccount)Welririx.Core.ServerApplication.NewComponent("Welririx.Resources.EscrowAccount",null,UserInfo);
@@ -268,6 +269,7 @@ namespace Welririx.Resources
 							// Transfer from one account to the other wont currently generate events.
 							// But if we start to add event, like accounting entries, that link to GL accounts - they will need to be distinguished.
 							resReturn = this.BeginTransaction("Transfer");
+							bInTransaction = resReturn.IsSuccess;
 
 							if (resReturn.IsSuccess)
 							{
@@ -314,6 +316,8 @@ namespace Welririx.Resources
 			{
 				resReturn = new Result(this, 6699995, ResultSeverity.Exception, 
 					e.Message, e);
+				if (bInTransaction)
+					resReturn += this.RollBackTransaction("Transfer");
 			}
 
 			return resReturn;
@@ -634,9 +638,7 @@ namespace Welririx.Resources
 					{
 						this.EscrowAccountKey = (int)oEnum.Current;
 						resReturn = this.LoadByKey();
-						// Unlike PayPaymentEscrows, this check does not reject a load that
-						// returned no data.
-						if (resReturn.IsSuccess)
+						if (resReturn.IsSuccess && !resReturn.IsNoDataFound)
 						{
 							resReturn = this.BeginTransaction("DepositEscrow");
 							if (resReturn.IsSuccess)
@@ -1130,6 +1132,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
+						bool bInTransaction = false;
 						try
 						{
 							object oCheckRuleReturn = new object();
@@ -1145,6 +1148,7 @@ namespace Welririx.Resources
 								if ((bool)oCheckRuleReturn)
 								{
 									resReturn = this.BeginTransaction("AddDeposit");
+									bInTransaction = resReturn.IsSuccess;
 
 									if (resReturn.IsSuccess)
 									{
@@ -1230,6 +1234,8 @@ namespace Welririx.Resources
 						{
 							resReturn = new Result(this, 6699995, ResultSeverity.Exception, 
 								e.Message, e);
+							if (bInTransaction)
+								resReturn += this.RollBackTransaction("AddDeposit");
 						}
 					}
 				}
@@ -1371,8 +1377,7 @@ namespace Welririx.Resources
 								}
 								catch(Exception e) 
 								{
-									// An exception after AddInternal is not followed by a rollback
-									// here, unlike in Update and Delete.
+									RollBackTransaction("A_1031_6699");
 									resResult = new Result(this, 6699995, ResultSeverity.Exception, e.Message, e);
 								}
 							}

@@ -47,8 +47,8 @@ namespace Welririx.Resources
 				if(trnType == EscrowTransactionType.Withdrawal)
 				{
 					// Withdrawals are stored as negative amounts, so 250.00 entered as a
-					// withdrawal is saved as -250.00. The sign flips on every Add call.
-					this.TransactionAmount = this.TransactionAmount * -1;
+					// withdrawal is saved as -250.00.
+					this.TransactionAmount = -Math.Abs(this.TransactionAmount);
 				}
 			}
 			

@@ -417,10 +417,10 @@ namespace Welririx.Resources
 				}
 				if (value is int || Component.IsEmptyValue(value))
 				{
-					if ((int)value != _escrowTransactionBaseData.ESCROWACCTKEY)
+					if (Convert.ToInt32(value) != _escrowTransactionBaseData.ESCROWACCTKEY)
 					{
 						_escrowTransactionBaseData.SetDirty("ESCROWACCTKEY");
-						_escrowTransactionBaseData.ESCROWACCTKEY = (int)value;
+						_escrowTransactionBaseData.ESCROWACCTKEY = Convert.ToInt32(value);
 						this.InternalOnPropertyChanged("ESCROWACCTKEY", _escrowTransactionBaseData.ESCROWACCTKEY);
 					}
     				
@@ -473,12 +473,12 @@ namespace Welririx.Resources
 
 				if (value is int || Component.IsEmptyValue(value))
 				{
-					if ((int)value != _escrowTransactionBaseData.TRNNO)
+					if (Convert.ToInt32(value) != _escrowTransactionBaseData.TRNNO)
 					{	
 						_escrowTransactionBaseData.SetDirty("TRNNO");
 						this.IsValid = false;
 						this.IsLoaded = false;
-						_escrowTransactionBaseData.TRNNO = (int)value;
+						_escrowTransactionBaseData.TRNNO = Convert.ToInt32(value);
 						this.NotifyParent();
 						this.InternalOnPropertyChanged("TRNNO", _escrowTransactionBaseData.TRNNO);
 					}
@@ -506,10 +506,10 @@ namespace Welririx.Resources
 				}
 				if (value is int || Component.IsEmptyValue(value))
 				{
-					if ((int)value != _escrowTransactionBaseData.XFERREFTRNNO)
+					if (Convert.ToInt32(value) != _escrowTransactionBaseData.XFERREFTRNNO)
 					{
 						_escrowTransactionBaseData.SetDirty("XFERREFTRNNO");
-						_escrowTransactionBaseData.XFERREFTRNNO = (int)value;
+						_escrowTransactionBaseData.XFERREFTRNNO = Convert.ToInt32(value);
 						this.InternalOnPropertyChanged("XFERREFTRNNO", _escrowTransactionBaseData.XFERREFTRNNO);
 					}
     				

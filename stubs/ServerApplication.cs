@@ -20,7 +20,7 @@ namespace Welririx.Core
 			{ "Component_ErrorNotEffective", "{0} is not effective." }
 		};
 
-		private static readonly Dictionary<string, List<Func<object[], bool>>> Rules = new Dictionary<string, List<Func<object[], bool>>>();
+		private static readonly Dictionary<string, List<Func<object[], object>>> Rules = new Dictionary<string, List<Func<object[], object>>>();
 
 		/// <summary>Creates the component whose class has the moniker as its full name, for the user; null when it cannot.</summary>
 		public static IComponent NewComponent(string moniker, object parent, UserInfo user)
@@ -73,11 +73,11 @@ namespace Welririx.Core
 		}
 
 		/// <summary>Registers a rule that runs for the class and event; it answers true to approve.</summary>
-		public static void RegisterRule(string className, string eventName, Func<object[], bool> rule)
+		public static void RegisterRule(string className, string eventName, Func<object[], object> rule)
 		{
 			string name = className + "." + eventName;
 			if (!Rules.ContainsKey(name))
-				Rules[name] = new List<Func<object[], bool>>();
+				Rules[name] = new List<Func<object[], object>>();
 			Rules[name].Add(rule);
 		}
 
@@ -88,26 +88,33 @@ namespace Welririx.Core
 		}
 
 		/// <summary>
-		/// Runs the rules of the class and event. ruleReturn becomes null when no rule ran, else whether all approved;
-		/// a rule that throws gives a failed result.
+		/// Runs the rules of the class and event. ruleReturn becomes null when no rule ran, else whether all approved,
+		/// or the first answer that is not a bool; a rule that throws gives a failed result.
 		/// </summary>
 		public static Result InvokeAllAgencyEvents(string className, string eventName, UserInfo user, ref object ruleReturn, object[] args)
 		{
 			ruleReturn = null;
-			List<Func<object[], bool>> rules;
+			List<Func<object[], object>> rules;
 			if (!Rules.TryGetValue(className + "." + eventName, out rules))
 				return Result.Success;
 			bool approved = true;
-			foreach (Func<object[], bool> rule in rules)
+			foreach (Func<object[], object> rule in rules)
 			{
+				object answer;
 				try
 				{
-					approved = rule(args) && approved;
+					answer = rule(args);
 				}
 				catch (Exception e)
 				{
 					return new Result(null, 2040, ResultSeverity.Error, eventName + ": " + e.Message, e);
 				}
+				if (!(answer is bool))
+				{
+					ruleReturn = answer;
+					return Result.Success;
+				}
+				approved = (bool)answer && approved;
 			}
 			ruleReturn = approved;
 			return Result.Success;

@@ -102,11 +102,12 @@ namespace Welririx.Resources.Tests
 
 			int firstKey = first.EscrowAccountKey;
 
-			TestDatabase.Ok(first.PayDepositEscrows(Templates(), EscrowInfo(new object[] { firstKey, 30m, 5 }, new object[] { second.EscrowAccountKey, 45m, 5 }), 2, new RegisterTransaction(77)));
+			TestDatabase.Ok(first.PayDepositEscrows(Templates(), EscrowInfo(new object[] { firstKey, 30m, 5 }, new object[] { 999, 20m, 5 }, new object[] { second.EscrowAccountKey, 45m, 5 }), 2, new RegisterTransaction(77)));
 
 			Assert.Equal(30m, Balance(firstKey));
 			Assert.Equal(45m, Balance(second.EscrowAccountKey));
 			Assert.Equal(2, Links());
+			Assert.Equal(0, db.Count("SELECT COUNT(*) FROM Resources.ESCROWTRN WHERE ESCROWACCTKEY = 999"));
 		}
 
 		[Fact]

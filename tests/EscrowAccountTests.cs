@@ -32,14 +32,16 @@ namespace Welririx.Resources.Tests
 		}
 
 		[Theory]
-		[InlineData("BeforeAddEscrowAccount", 6699997)]
-		[InlineData("AfterAddEscrowAccount", 6699996)]
-		public void AccountRuleAnsweringFalseRefusesTheAdd(string rule, long code)
+		[InlineData("BeforeAddEscrowAccount", false, 6699997)]
+		[InlineData("AfterAddEscrowAccount", false, 6699996)]
+		[InlineData("AfterAddEscrowAccount", "yes", 6699995)]
+		public void AccountRuleAnsweringOtherThanTrueRefusesTheAdd(string rule, object answer, long code)
 		{
-			ServerApplication.RegisterRule(AccountClass, rule, args => false);
+			ServerApplication.RegisterRule(AccountClass, rule, args => answer);
 
 			TestDatabase.Refused(NewAccount("A-1", 0, 100).Add(), code);
 			Assert.Equal(0, Rows("ESCROWACCT"));
+			Assert.Empty(db.Provider.OpenTransactions);
 		}
 
 		[Fact]
@@ -74,14 +76,15 @@ namespace Welririx.Resources.Tests
 		}
 
 		[Theory]
-		[InlineData(null, 1001, 6699994)]
-		[InlineData("BeforeAddEscrowDeposit", 100, 6699991)]
-		[InlineData("AfterAddEscrowDeposit", 100, 6699990)]
-		public void RefusedDepositWritesNothing(string rule, int amount, long code)
+		[InlineData(null, null, 1001, 6699994)]
+		[InlineData("BeforeAddEscrowDeposit", false, 100, 6699991)]
+		[InlineData("AfterAddEscrowDeposit", false, 100, 6699990)]
+		[InlineData("AfterAddEscrowDeposit", "yes", 100, 6699995)]
+		public void RefusedDepositWritesNothing(string rule, object answer, int amount, long code)
 		{
 			EscrowAccount account = Account("A-1", 0, 1000, 0);
 			if (rule != null)
-				ServerApplication.RegisterRule(AccountClass, rule, args => false);
+				ServerApplication.RegisterRule(AccountClass, rule, args => answer);
 			IEscrowPayment payment = Payment(amount);
 			IEscrowTransaction transaction;
 
@@ -105,6 +108,12 @@ namespace Welririx.Resources.Tests
 			IEscrowPayment tooMuch = Payment(300);
 			TestDatabase.Refused(account.AddEscrowWithdrawal(ref tooMuch), 6699987);
 			Assert.Equal(350m, Balance(account.EscrowAccountKey));
+
+			IEscrowTransaction negative = Transaction(-50);
+			negative.EscrowAccount = account;
+			negative.TransactionType = EscrowTransactionType.Withdrawal;
+			TestDatabase.Ok(negative.AddTransaction());
+			Assert.Equal(300m, Balance(account.EscrowAccountKey));
 		}
 
 		[Fact]

@@ -96,6 +96,8 @@ namespace Welririx.Resources.Tests
 			EscrowTransactionCollection transactions = db.New<EscrowTransactionCollection>("EscrowTransactionCollection");
 			transactions.EscrowAccount = account.EscrowAccountKey;
 			Assert.Equal(new[] { 20m, 100m }, transactions.Cast<IEscrowTransaction>().Select(t => t.TransactionAmount).OrderBy(a => a));
+			TestDatabase.Ok(transactions.SetDataValue("ESCROWACCTKEY", null));
+			Assert.Equal(0, transactions.EscrowAccount);
 
 			EscrowPaymentCollection payments = db.New<EscrowPaymentCollection>("EscrowPaymentCollection");
 			payments.TakenBy = "E1";
