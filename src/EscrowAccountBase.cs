@@ -84,7 +84,7 @@ namespace Welririx.Resources
 
 				loResult = GetChild ("Welririx.Resources.Contact", "AccountHolder", out loComponent, true); 
 
-				if (loResult[0].Code == 30)
+				if (loResult[0].Code == (long)MessageCode.NewChildItemCreated)
 				{
 					((IContactBase) loComponent).ContactKey = _escrowAccountBaseData.CNTCTKEY; 
 				} 
@@ -313,7 +313,7 @@ namespace Welririx.Resources
 
 				loResult = GetChild ("Welririx.Resources.EscrowAccountType", "AccountType", out loComponent, true); 
 
-				if (loResult[0].Code == 30)
+				if (loResult[0].Code == (long)MessageCode.NewChildItemCreated)
 				{
 					((IComponentCode) loComponent).Code = _escrowAccountBaseData.ACCTTYPE; 
 				} 
@@ -1168,7 +1168,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString (value)}));
 					}
                     break;
 				case "ACCTSTATUSBY":
@@ -1195,7 +1195,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString (value)}));
 					}
                     break;
 				case "ACCTSTATUSDTTM":
@@ -1222,7 +1222,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString (value)}));
 					}
                     break;
 				case "ACCTTYPE":
@@ -1249,7 +1249,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString (value)}));
 					}
                     break;
 				case "ADDBY":
@@ -1276,7 +1276,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString (value)}));
 					}
                     break;
 				case "ADDDTTM":
@@ -1303,7 +1303,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString (value)}));
 					}
                     break;
 				case "CNTCTKEY":
@@ -1330,7 +1330,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString (value)}));
 					}
                     break;
 				case "COMMENTS":
@@ -1357,7 +1357,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString (value)}));
 					}
                     break;
 				case "DESCRIPTION":
@@ -1384,7 +1384,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString (value)}));
 					}
                     break;
 				case "ESCROWACCTKEY":
@@ -1410,7 +1410,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString (value)}));
 					}
                     break;
 
@@ -1445,7 +1445,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString (value)}));
 					}
                     break;
 				case "LASTTRANDTTM":
@@ -1472,7 +1472,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString (value)}));
 					}
                     break;
 				case "MAXBALVALUE":
@@ -1500,7 +1500,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Decimal", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Decimal", Convert.ToString (value)}));
 					}
                     break;
 				case "MINBALVALUE":
@@ -1528,7 +1528,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Decimal", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Decimal", Convert.ToString (value)}));
 					}
                     break;
 				case "MODBY":
@@ -1555,7 +1555,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString (value)}));
 					}
                     break;
 				case "MODDTTM":
@@ -1582,7 +1582,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						loReturn = new Result(28011, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString (value)}));
+						loReturn = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString (value)}));
 					}
                     break;
 				default:

@@ -325,7 +325,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oReturnValue = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -353,7 +353,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oReturnValue = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -382,7 +382,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oReturnValue = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				}

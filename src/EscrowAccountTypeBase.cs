@@ -293,7 +293,7 @@ namespace Welririx.Resources {
             }
           }
           else {
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value)}));
+            result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value)}));
           }
           break;
         }
@@ -314,7 +314,7 @@ namespace Welririx.Resources {
             }
           }
           else {
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value)}));
+            result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value)}));
           }
           break;
         }
@@ -336,7 +336,7 @@ namespace Welririx.Resources {
             }
           }
           else {
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value)}));
+            result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value)}));
           }
           break;
         }
@@ -357,7 +357,7 @@ namespace Welririx.Resources {
             }
           }
           else {
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value)}));
+            result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value)}));
           }
           break;
         }
@@ -378,7 +378,7 @@ namespace Welririx.Resources {
             }
           }
           else {
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value)}));
+            result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value)}));
           }
           break;
         }
@@ -399,7 +399,7 @@ namespace Welririx.Resources {
             }
           }
           else {
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value)}));
+            result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value)}));
           }
           break;
         }
@@ -420,7 +420,7 @@ namespace Welririx.Resources {
             }
           }
           else {
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value)}));
+            result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value)}));
           }
           break;
         }
@@ -441,7 +441,7 @@ namespace Welririx.Resources {
             }
           }
           else {
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value)}));
+            result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value)}));
           }
           break;
         }

@@ -951,7 +951,7 @@ namespace Welririx.Resources
 					_escrowPaymentBaseData.SetNotNull("TAKENBY");
 				}
 				oThisResult = GetChild("Welririx.Resources.Employee", "TakenBy", ref oChildComponent);
-				if (oThisResult[0].Code == 30)
+				if (oThisResult[0].Code == (long)MessageCode.NewChildItemCreated)
 				{					
 					((IEmployeeBase)oChildComponent).EmployeeID = _escrowPaymentBaseData.TAKENBY;
 				}
@@ -1576,7 +1576,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 				case "ADDDTTM":
@@ -1603,7 +1603,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 				break;
 				case "CARDAUTH":
@@ -1630,7 +1630,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 				case "CARDBANK":
@@ -1657,7 +1657,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 				case "CARDEXPDT":
@@ -1684,7 +1684,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 				break;
 				case "CARDNAME":
@@ -1711,7 +1711,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 				case "CARDNO":
@@ -1738,7 +1738,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 				case "CARDTYPE":
@@ -1765,7 +1765,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 				case "CHECKBANK":
@@ -1792,7 +1792,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 				case "CHECKID":
@@ -1819,7 +1819,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 				case "CHECKNAME":
@@ -1846,7 +1846,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 				case "CHECKNO":
@@ -1873,7 +1873,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 				case "COMMENTS":
@@ -1900,7 +1900,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 				case "ESCROWPAYKEY":
@@ -1926,7 +1926,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 				break;
 				case "MODBY":
@@ -1953,7 +1953,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 				case "MODDTTM":
@@ -1980,7 +1980,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 				break;
 				case "PAYAMT":
@@ -2007,7 +2007,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Decimal", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Decimal", Convert.ToString(value)}));
 					}
 				break;
 				case "PAYDTTM":
@@ -2034,7 +2034,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 				break;
 				case "PAYMETHOD":
@@ -2065,7 +2065,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 				break;
 				case "REGTRNNO":
@@ -2092,7 +2092,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 				break;
 				case "TAKENBY":
@@ -2119,7 +2119,7 @@ namespace Welririx.Resources
 					}
 					else 
 					{
-						oResult = new Result (28011, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result ((long)MessageCodes.Component_ErrorInvalidValue, MessageType.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 				default:		

@@ -481,7 +481,7 @@ namespace Welririx.Resources
 
         				else
 
-        					res = new Result(28011, ResultSeverity.Error, LoadLocalString(PropertyKeys.ERROR_INVALID_VALUE, name, "System.Int32", Convert.ToString(value)));
+        					res = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(PropertyKeys.ERROR_INVALID_VALUE, name, "System.Int32", Convert.ToString(value)));
 
 					break;
 
@@ -521,7 +521,7 @@ namespace Welririx.Resources
 
         				else
 
-        					res = new Result(28011, ResultSeverity.Error, LoadLocalString(PropertyKeys.ERROR_INVALID_VALUE, name, "System.String", Convert.ToString(value)));
+        					res = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(PropertyKeys.ERROR_INVALID_VALUE, name, "System.String", Convert.ToString(value)));
 
 					break;
 

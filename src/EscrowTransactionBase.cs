@@ -38,7 +38,7 @@ namespace Welririx.Resources
                     m_EscrowTransactionBaseData.SetNotNull("ADJREAS");
                 }
 				result = GetChild("Welririx.Resources.EscrowAdjustmentReason", "AdjustmentReason", ref component, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
 					((Welririx.Core.Business.IComponentCode)(Welririx.Resources.IEscrowAdjustmentReason)component).Code = m_EscrowTransactionBaseData.ADJREAS;
 				else if (component != null)
 				{
@@ -128,7 +128,7 @@ namespace Welririx.Resources
                     m_EscrowTransactionBaseData.SetNotNull("ESCROWACCTKEY");
                 }
 				result = GetChild("Welririx.Resources.EscrowAccount", "EscrowAccount", ref component, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
 					((Welririx.Resources.IEscrowAccountBase)(Welririx.Resources.IEscrowAccount)component).EscrowAccountKey = m_EscrowTransactionBaseData.ESCROWACCTKEY;
 				else if (component != null)
 				{
@@ -184,7 +184,7 @@ namespace Welririx.Resources
                     m_EscrowTransactionBaseData.SetNotNull("ESCROWPAYKEY");
                 }
                 result = GetChild("Welririx.Resources.EscrowPayment", "EscrowPayment", ref component, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
                     ((Welririx.Resources.IEscrowPaymentBase)(Welririx.Resources.IEscrowPayment)component).EscrowPaymentKey = m_EscrowTransactionBaseData.ESCROWPAYKEY;
                 else if (component != null)
                 {
@@ -274,7 +274,7 @@ namespace Welririx.Resources
                     m_EscrowTransactionBaseData.SetNotNull("TRNBY");
                 }
 				result = GetChild("Welririx.Resources.Employee", "TransactionBy", ref component, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
 					((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)component).EmployeeID = m_EscrowTransactionBaseData.TRNBY;
 				else if (component != null)
 				{
@@ -436,7 +436,7 @@ namespace Welririx.Resources
                     m_EscrowTransactionBaseData.SetNotNull("XFERREFTRNNO");
                 }
                 result = GetChild("Welririx.Resources.EscrowTransaction", "TransferReferenceTransaction", ref component, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
                     ((Welririx.Resources.IEscrowTransactionBase)(Welririx.Resources.IEscrowTransaction)component).TransactionNumber = m_EscrowTransactionBaseData.XFERREFTRNNO;
                 else if (component != null)
                 {
@@ -1108,7 +1108,7 @@ namespace Welririx.Resources
 							m_EscrowTransactionBaseData.SetNotNull("ADDBY");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					break;
 				}
 				case "ADDDTTM":
@@ -1129,7 +1129,7 @@ namespace Welririx.Resources
 							m_EscrowTransactionBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					break;
 				}
 				case "ADJREAS":
@@ -1150,7 +1150,7 @@ namespace Welririx.Resources
 							m_EscrowTransactionBaseData.SetNotNull("ADJREAS");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					break;
 				}
 				case "COMMENTS":
@@ -1171,7 +1171,7 @@ namespace Welririx.Resources
 							m_EscrowTransactionBaseData.SetNotNull("COMMENTS");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					break;
 				}
 				case "ESCROWACCTKEY":
@@ -1192,7 +1192,7 @@ namespace Welririx.Resources
 							m_EscrowTransactionBaseData.SetNotNull("ESCROWACCTKEY");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
 				}
 				case "ESCROWPAYKEY":
@@ -1213,7 +1213,7 @@ namespace Welririx.Resources
 							m_EscrowTransactionBaseData.SetNotNull("ESCROWPAYKEY");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
 				}
 				case "MODBY":
@@ -1234,7 +1234,7 @@ namespace Welririx.Resources
 							m_EscrowTransactionBaseData.SetNotNull("MODBY");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					break;
 				}
 				case "MODDTTM":
@@ -1255,7 +1255,7 @@ namespace Welririx.Resources
 							m_EscrowTransactionBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					break;
 				}
 				case "TRNAMT":
@@ -1276,7 +1276,7 @@ namespace Welririx.Resources
 							m_EscrowTransactionBaseData.SetNotNull("TRNAMT");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Decimal", Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Decimal", Convert.ToString(value)}));
 					break;
 				}
 				case "TRNBY":
@@ -1297,7 +1297,7 @@ namespace Welririx.Resources
 							m_EscrowTransactionBaseData.SetNotNull("TRNBY");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					break;
 				}
 				case "TRNDTTM":
@@ -1318,7 +1318,7 @@ namespace Welririx.Resources
 							m_EscrowTransactionBaseData.SetNotNull("TRNDTTM");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					break;
 				}
 				case "TRNNO":
@@ -1340,7 +1340,7 @@ namespace Welririx.Resources
 							m_EscrowTransactionBaseData.SetNotNull("TRNNO");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
 				}
 				case "TRNTYPE":
@@ -1363,7 +1363,7 @@ namespace Welririx.Resources
 							m_EscrowTransactionBaseData.SetNotNull("TRNTYPE");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
 				}
 				case "XFERREFTRNNO":
@@ -1384,7 +1384,7 @@ namespace Welririx.Resources
 							m_EscrowTransactionBaseData.SetNotNull("XFERREFTRNNO");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
 				}
 				default:

@@ -405,7 +405,7 @@ namespace Welririx.Resources
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			
@@ -435,7 +435,7 @@ namespace Welririx.Resources
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			
@@ -465,7 +465,7 @@ namespace Welririx.Resources
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			
@@ -494,7 +494,7 @@ namespace Welririx.Resources
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			
@@ -524,7 +524,7 @@ namespace Welririx.Resources
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			

@@ -110,7 +110,7 @@ namespace Welririx.Resources
                 }
                 result = GetChild("Welririx.Resources.Employee", "Employee_Reference", ref component, true);
 
-				if (result[0].Code == 30) 
+				if (result[0].Code == (long)MessageCode.NewChildItemCreated) 
 				{
 				    ((IEmployeeBase)(IEmployee)component).EmployeeID = _poolEmployeeBaseData.EMPID;
 				}
@@ -209,7 +209,7 @@ namespace Welririx.Resources
                 }
                 result = GetChild("Welririx.Resources.ResourcePoolType", "ResourcePool_Reference", ref component, true);
 
-				if (result[0].Code == 30) 
+				if (result[0].Code == (long)MessageCode.NewChildItemCreated) 
 				{
 				    ((IResourcePoolTypeBase)(IResourcePoolType)component).ResourcePoolKey = _poolEmployeeBaseData.POOLKEY;
 				}
@@ -612,7 +612,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-            result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -639,7 +639,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-            result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+            result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "EMPID":
@@ -665,7 +665,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-            result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -692,7 +692,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-            result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -719,7 +719,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-            result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+            result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "POOLKEY":
@@ -745,7 +745,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-            result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            result = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 

@@ -419,7 +419,7 @@ namespace Welririx.Resources
 					}//if(value is String)
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
+						oResult = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
 					}//else
 					break;
 				}//case @"ADDBY":
@@ -442,7 +442,7 @@ namespace Welririx.Resources
 					}//if(value is DateTime)
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.DateTime", Convert.ToString(value)));
+						oResult = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.DateTime", Convert.ToString(value)));
 					}//else
 					break;
 				}//case @"ADDDTTM":
@@ -466,7 +466,7 @@ namespace Welririx.Resources
 					}//if(value is String)
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
+						oResult = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
 					}//else
 					break;
 				}//case @"CODE":
@@ -489,7 +489,7 @@ namespace Welririx.Resources
 					}//if(value is String)
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
+						oResult = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
 					}//else
 					break;
 				}//case @"DESCRIPT":
@@ -512,7 +512,7 @@ namespace Welririx.Resources
 					}//if(value is DateTime)
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.DateTime", Convert.ToString(value)));
+						oResult = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.DateTime", Convert.ToString(value)));
 					}//else
 					break;
 				}//case @"EFFDATE":
@@ -535,7 +535,7 @@ namespace Welririx.Resources
 					}//if(value is DateTime)
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.DateTime", Convert.ToString(value)));
+						oResult = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.DateTime", Convert.ToString(value)));
 					}//else
 					break;
 				}//case @"EXPDATE":
@@ -558,7 +558,7 @@ namespace Welririx.Resources
 					}//if(value is String)
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
+						oResult = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
 					}//else
 					break;
 				}//case @"MODBY":
@@ -581,7 +581,7 @@ namespace Welririx.Resources
 					}//if(value is DateTime)
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.DateTime", Convert.ToString(value)));
+						oResult = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Severity_Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.DateTime", Convert.ToString(value)));
 					}//else
 					break;
 				}//case @"MODDTTM":

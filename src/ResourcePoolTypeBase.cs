@@ -262,7 +262,7 @@ namespace Welririx.Resources
             }
             results = this.GetChild("Welririx.Resources.ResourcePool", "ID", ref oTheChild, /* Load */ true);
             //  This will load and then find o_id
-            if (results[0].Code == 30)
+            if (results[0].Code == (long)MessageCode.NewChildItemCreated)
             {
                 //  No rows found,child created explicitly set child code to bo_id
                 ((IResourcePool)oTheChild).Code = this._resourcePoolTypeBaseData.POOLID;
@@ -357,7 +357,7 @@ namespace Welririx.Resources
             {
             IComponent theComp = null;
             Result results =  this.GetChild("Welririx.Resources.PoolEmployeeCollection", "PoolEmployees", ref theComp);
-            if (results[0].Code == 30)
+            if (results[0].Code == (long)MessageCode.NewChildItemCreated)
             {
                 ((IPoolEmployeeCollectionBase) theComp).ResourcePool = this._resourcePoolTypeBaseData.POOLKEY;
             }
@@ -801,7 +801,7 @@ namespace Welririx.Resources
                     }
                     else 
                     {
-                    results = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                    results = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "ADDDTTM":
@@ -828,7 +828,7 @@ namespace Welririx.Resources
                     }
                     else 
                     {
-                    results = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                    results = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "COMMENTS":
@@ -855,7 +855,7 @@ namespace Welririx.Resources
                     }
                     else 
                     {
-                    results = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                    results = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "COMMENTS_SEARCH":
@@ -878,7 +878,7 @@ namespace Welririx.Resources
                     }
                     else 
                     {
-                    results = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                    results = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "EFFECTDTTM":
@@ -905,7 +905,7 @@ namespace Welririx.Resources
                     }
                     else 
                     {
-                    results = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                    results = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "MAXEMP":
@@ -932,7 +932,7 @@ namespace Welririx.Resources
                     }
                     else 
                     {
-                    results = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                    results = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "MODBY":
@@ -959,7 +959,7 @@ namespace Welririx.Resources
                     }
                     else 
                     {
-                    results = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                    results = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "MODDTTM":
@@ -986,7 +986,7 @@ namespace Welririx.Resources
                     }
                     else 
                     {
-                    results = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                    results = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "POOLID":
@@ -1013,7 +1013,7 @@ namespace Welririx.Resources
                     }
                     else 
                     {
-                    results = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                    results = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "POOLKEY":
@@ -1038,7 +1038,7 @@ namespace Welririx.Resources
                     }
                     else 
                     {
-                    results = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                    results = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 default:

@@ -122,7 +122,7 @@ namespace Welririx.Resources
 
 				result = this.GetChild("Welririx.Core.AccessControl.AccessUser", "FromUser", ref cooTemp, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
 				{
 					((Welririx.Core.AccessControl.IAccessUserBase)cooTemp).UserKey = _userMessageBaseData.FROMUSERKEY;
 				}
@@ -188,7 +188,7 @@ namespace Welririx.Resources
 
 				result = this.GetChild("Welririx.Resources.UserMessageType", "MessageType", ref cooTemp, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
 				{
 					((Welririx.Core.Business.IComponentCode)cooTemp).Code = _userMessageBaseData.MSGTYPE;
 				}
@@ -380,7 +380,7 @@ namespace Welririx.Resources
 
 				result = this.GetChild("Welririx.Core.AccessControl.AccessUser", "ToUser", ref cooTemp, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
 				{
 					((Welririx.Core.AccessControl.IAccessUserBase)cooTemp).UserKey = _userMessageBaseData.TOUSERKEY;
 				}
@@ -989,7 +989,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1015,7 +1015,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1041,7 +1041,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1067,7 +1067,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1093,7 +1093,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1119,7 +1119,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1145,7 +1145,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1175,7 +1175,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1205,7 +1205,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1231,7 +1231,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1257,7 +1257,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1283,7 +1283,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}

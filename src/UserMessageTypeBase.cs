@@ -368,7 +368,7 @@ namespace Welririx.Resources
 						if (Welririx.Core.Business.Component.IsEmptyValue(value)) this._userMessageTypeBaseData.SetNull("ADDBY");
 						else this._userMessageTypeBaseData.SetNotNull("ADDBY");
 					}
-					else result = new Welririx.Core.Result((long)28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",Convert.ToString(value)}));
+					else result = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",Convert.ToString(value)}));
 					break;
 				case "ADDDTTM":
 					if(this.CanAutoLoad(name))
@@ -386,7 +386,7 @@ namespace Welririx.Resources
 						if (Welririx.Core.Business.Component.IsEmptyValue(value)) this._userMessageTypeBaseData.SetNull("ADDDTTM");
 						else this._userMessageTypeBaseData.SetNotNull("ADDDTTM");
 					}
-					else result = new Welririx.Core.Result((long)28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",Convert.ToString(value)}));
+					else result = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",Convert.ToString(value)}));
 					break;
 				case "CODE":
 					if (value is string)
@@ -403,7 +403,7 @@ namespace Welririx.Resources
 						if (Welririx.Core.Business.Component.IsEmptyValue(value)) this._userMessageTypeBaseData.SetNull("CODE");
 						else this._userMessageTypeBaseData.SetNotNull("CODE");
 					}
-					else result = new Welririx.Core.Result((long)28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",Convert.ToString(value)}));
+					else result = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",Convert.ToString(value)}));
 					break;
 				case "DESCRIPT":
 					if(this.CanAutoLoad(name))
@@ -421,7 +421,7 @@ namespace Welririx.Resources
 						if (Welririx.Core.Business.Component.IsEmptyValue(value)) this._userMessageTypeBaseData.SetNull("DESCRIPT");
 						else this._userMessageTypeBaseData.SetNotNull("DESCRIPT");
 					}
-					else result = new Welririx.Core.Result((long)28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",Convert.ToString(value)}));
+					else result = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",Convert.ToString(value)}));
 					break;
 				case "EFFDATE":
 					if(this.CanAutoLoad(name))
@@ -439,7 +439,7 @@ namespace Welririx.Resources
 						if (Welririx.Core.Business.Component.IsEmptyValue(value)) this._userMessageTypeBaseData.SetNull("EFFDATE");
 						else this._userMessageTypeBaseData.SetNotNull("EFFDATE");
 					}
-					else result = new Welririx.Core.Result((long)28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",Convert.ToString(value)}));
+					else result = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",Convert.ToString(value)}));
 					break;
 				case "EXPDATE":
 					if(this.CanAutoLoad(name))
@@ -457,7 +457,7 @@ namespace Welririx.Resources
 						if (Welririx.Core.Business.Component.IsEmptyValue(value)) this._userMessageTypeBaseData.SetNull("EXPDATE");
 						else this._userMessageTypeBaseData.SetNotNull("EXPDATE");
 					}
-					else result = new Welririx.Core.Result((long)28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",Convert.ToString(value)}));
+					else result = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",Convert.ToString(value)}));
 					break;
 				case "MODBY":
 					if(this.CanAutoLoad(name))
@@ -475,7 +475,7 @@ namespace Welririx.Resources
 						if (Welririx.Core.Business.Component.IsEmptyValue(value)) this._userMessageTypeBaseData.SetNull("MODBY");
 						else this._userMessageTypeBaseData.SetNotNull("MODBY");
 					}
-					else result = new Welririx.Core.Result((long)28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",Convert.ToString(value)}));
+					else result = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",Convert.ToString(value)}));
 					break;
 				case "MODDTTM":
 					if(this.CanAutoLoad(name))
@@ -493,7 +493,7 @@ namespace Welririx.Resources
 						if (Welririx.Core.Business.Component.IsEmptyValue(value)) this._userMessageTypeBaseData.SetNull("MODDTTM");
 						else this._userMessageTypeBaseData.SetNotNull("MODDTTM");
 					}
-					else result = new Welririx.Core.Result((long)28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",Convert.ToString(value)}));
+					else result = new Welririx.Core.Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",Convert.ToString(value)}));
 					break;
 				default:
 					result = base.SetDataValue(name, value);

@@ -159,7 +159,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						tempReturnValue = new Result((long)28011, ResultSeverity.Retry, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						tempReturnValue = new Result((long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Retry, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				default:
