@@ -117,8 +117,8 @@ namespace Welririx.Resources
 				} 
 				else
 				{
-					SetChild("Welririx.Resources.Contact", "AccountHolder", value as IComponent);
-					_escrowAccountBaseData.CNTCTKEY = ((IContactBase) value).ContactKey;
+					SetChild("Welririx.Resources.Contact", "AccountHolder", value);
+					_escrowAccountBaseData.CNTCTKEY = value.ContactKey;
 				}
 				_escrowAccountBaseData.SetNotNull("CNTCTKEY");
 
@@ -191,7 +191,7 @@ namespace Welririx.Resources
 				if (this.CanAutoLoad("ACCTSTATUS")) { 
 					this.LoadByKey(); 
 				}
-				if ((int) _escrowAccountBaseData.ACCTSTATUS != (int) value)
+				if (_escrowAccountBaseData.ACCTSTATUS != (int) value)
 				{
 					_escrowAccountBaseData.SetDirty("ACCTSTATUS");
 					lbKeyPropertyChangedEvent = true;
@@ -346,8 +346,8 @@ namespace Welririx.Resources
 				} 
 				else
 				{
-					SetChild("Welririx.Resources.EscrowAccountType", "AccountType", value as IComponent);
-					_escrowAccountBaseData.ACCTTYPE = ((IComponentCode) value).Code;
+					SetChild("Welririx.Resources.EscrowAccountType", "AccountType", value);
+					_escrowAccountBaseData.ACCTTYPE = value.Code;
 				}
 				_escrowAccountBaseData.SetNotNull("ACCTTYPE");
 
@@ -672,13 +672,13 @@ namespace Welririx.Resources
 
 			if(AccountHolder != null)
 			{
-				loResult = ((IComponent) AccountHolder).CheckInDatabase();
+				loResult = AccountHolder.CheckInDatabase();
 				if(!loResult.IsSuccess)
 				{
 					loReturn = loReturn.Add(new Result(6699001, ResultSeverity.Error , base.LoadLocalString("Component_ErrorInvalidRecord",new string[] { "AccountHolder" })));
 					loReturn = loReturn.Add(loResult);
 				}
-				else if (IsDirty("CNTCTKEY") && !((IComponent) AccountHolder).IsEffective && ((IReadOnlyComponent) AccountHolder).IsLoaded)
+				else if (IsDirty("CNTCTKEY") && !AccountHolder.IsEffective && AccountHolder.IsLoaded)
 				{
 					// Is the record effective (compared to today's date)
 					loReturn = loReturn.Add(new Result(2029, ResultSeverity.Error , base.LoadLocalString("Component_ErrorNotEffective",new string[] { "AccountHolder" })));
@@ -690,13 +690,13 @@ namespace Welririx.Resources
 			}
 			if(AccountType != null)
 			{
-				loResult = ((IComponent) AccountType).CheckInDatabase();
+				loResult = AccountType.CheckInDatabase();
 				if(!loResult.IsSuccess)
 				{
 					loReturn = loReturn.Add(new Result(6699000, ResultSeverity.Error , base.LoadLocalString("Component_ErrorInvalidRecord",new string[] { "AccountType" })));
 					loReturn = loReturn.Add(loResult);
 				}
-				else if (IsDirty("ACCTTYPE") && !((IComponent) AccountType).IsEffective && ((IReadOnlyComponent) AccountType).IsLoaded)
+				else if (IsDirty("ACCTTYPE") && !AccountType.IsEffective && AccountType.IsLoaded)
 				{
 					// Is the record effective (compared to today's date)
 					loReturn = loReturn.Add(new Result(2029, ResultSeverity.Error , base.LoadLocalString("Component_ErrorNotEffective",new string[] { "AccountType" })));

@@ -970,12 +970,12 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 				bool bChanged = false;
-				if (((value == null) && (_escrowPaymentBaseData.TAKENBY != NullDefault.StringDefault)) || ((value != null) && (_escrowPaymentBaseData.TAKENBY != ((IEmployeeBase)value).EmployeeID)))
+				if (((value == null) && (_escrowPaymentBaseData.TAKENBY != NullDefault.StringDefault)) || ((value != null) && (_escrowPaymentBaseData.TAKENBY != value.EmployeeID)))
 				{					
 					_escrowPaymentBaseData.SetDirty("TAKENBY");
 					bChanged = true;
 				}
-				if ((value == null) || (((IEmployeeBase)value).EmployeeID == ""))
+				if ((value == null) || (value.EmployeeID == ""))
 				{					
 					RemoveChild("Welririx.Resources.Employee", "TakenBy");
 					_escrowPaymentBaseData.TAKENBY = " ";
@@ -983,7 +983,7 @@ namespace Welririx.Resources
 				else 
 				{					
 					SetChild("Welririx.Resources.Employee", "TakenBy", value);
-					_escrowPaymentBaseData.TAKENBY = ((IEmployeeBase)value).EmployeeID;
+					_escrowPaymentBaseData.TAKENBY = value.EmployeeID;
 				}
 				_escrowPaymentBaseData.SetNotNull("TAKENBY");
 
@@ -1032,7 +1032,7 @@ namespace Welririx.Resources
 			Result childResult = Result.Success;
 			oResult = base.CheckChildrenInDatabase();
 
-			childResult = (TakenBy as IReadOnlyComponent) == null ? null : (TakenBy as IComponent).CheckInDatabase();
+			childResult = TakenBy == null ? null : TakenBy.CheckInDatabase();
 			if ( childResult != null )
 			{	
 				if (!childResult.IsSuccess)

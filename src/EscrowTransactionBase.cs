@@ -39,10 +39,10 @@ namespace Welririx.Resources
                 }
 				result = GetChild("Welririx.Resources.EscrowAdjustmentReason", "AdjustmentReason", ref component, true);
 				if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
-					((Welririx.Core.Business.IComponentCode)(Welririx.Resources.IEscrowAdjustmentReason)component).Code = m_EscrowTransactionBaseData.ADJREAS;
+					((Welririx.Resources.IEscrowAdjustmentReason)component).Code = m_EscrowTransactionBaseData.ADJREAS;
 				else if (component != null)
 				{
-					m_EscrowTransactionBaseData.ADJREAS = ((Welririx.Core.Business.IComponentCode)(Welririx.Resources.IEscrowAdjustmentReason)component).Code;
+					m_EscrowTransactionBaseData.ADJREAS = ((Welririx.Resources.IEscrowAdjustmentReason)component).Code;
 					InternalOnPropertyChanged("ADJREAS", m_EscrowTransactionBaseData.ADJREAS);
 				}
 				return (Welririx.Resources.IEscrowAdjustmentReason)component;
@@ -57,21 +57,21 @@ namespace Welririx.Resources
                     m_EscrowTransactionBaseData.SetDirty("ADJREAS");
                     changed = true;
                 }
-                else if (value != null && m_EscrowTransactionBaseData.ADJREAS != ((Welririx.Core.Business.IComponentCode)value).Code)
+                else if (value != null && m_EscrowTransactionBaseData.ADJREAS != value.Code)
                 {
                     m_EscrowTransactionBaseData.SetDirty("ADJREAS");
                     changed = true;
                 }
 
-                if (value == null || ((Welririx.Core.Business.IComponentCode)value).Code == "")
+                if (value == null || value.Code == "")
                 {
                     RemoveChild("Welririx.Resources.EscrowAdjustmentReason", "AdjustmentReason");
                     m_EscrowTransactionBaseData.ADJREAS = " ";
                 }
                 else
                 {
-                    SetChild("Welririx.Resources.EscrowAdjustmentReason", "AdjustmentReason", (Welririx.Core.Business.IComponent)value);
-                    m_EscrowTransactionBaseData.ADJREAS = ((Welririx.Core.Business.IComponentCode)value).Code;
+                    SetChild("Welririx.Resources.EscrowAdjustmentReason", "AdjustmentReason", value);
+                    m_EscrowTransactionBaseData.ADJREAS = value.Code;
                 }
 
                 m_EscrowTransactionBaseData.SetNotNull("ADJREAS");
@@ -129,10 +129,10 @@ namespace Welririx.Resources
                 }
 				result = GetChild("Welririx.Resources.EscrowAccount", "EscrowAccount", ref component, true);
 				if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
-					((Welririx.Resources.IEscrowAccountBase)(Welririx.Resources.IEscrowAccount)component).EscrowAccountKey = m_EscrowTransactionBaseData.ESCROWACCTKEY;
+					((Welririx.Resources.IEscrowAccount)component).EscrowAccountKey = m_EscrowTransactionBaseData.ESCROWACCTKEY;
 				else if (component != null)
 				{
-					m_EscrowTransactionBaseData.ESCROWACCTKEY = ((Welririx.Resources.IEscrowAccountBase)(Welririx.Resources.IEscrowAccount)component).EscrowAccountKey;
+					m_EscrowTransactionBaseData.ESCROWACCTKEY = ((Welririx.Resources.IEscrowAccount)component).EscrowAccountKey;
 					InternalOnPropertyChanged("ESCROWACCTKEY", m_EscrowTransactionBaseData.ESCROWACCTKEY);
 				}
 				return (Welririx.Resources.IEscrowAccount)component;
@@ -147,21 +147,21 @@ namespace Welririx.Resources
                     m_EscrowTransactionBaseData.SetDirty("ESCROWACCTKEY");
                     changed = true;
                 }
-                else if (value != null && m_EscrowTransactionBaseData.ESCROWACCTKEY != ((Welririx.Resources.IEscrowAccountBase)value).EscrowAccountKey)
+                else if (value != null && m_EscrowTransactionBaseData.ESCROWACCTKEY != value.EscrowAccountKey)
                 {
                     m_EscrowTransactionBaseData.SetDirty("ESCROWACCTKEY");
                     changed = true;
                 }
 
-                if (value == null || ((Welririx.Resources.IEscrowAccountBase)value).EscrowAccountKey == 0)
+                if (value == null || value.EscrowAccountKey == 0)
                 {
                     RemoveChild("Welririx.Resources.EscrowAccount", "EscrowAccount");
                     m_EscrowTransactionBaseData.ESCROWACCTKEY = 1;
                 }
                 else
                 {
-                    SetChild("Welririx.Resources.EscrowAccount", "EscrowAccount", (Welririx.Core.Business.IComponent)value);
-                    m_EscrowTransactionBaseData.ESCROWACCTKEY = ((Welririx.Resources.IEscrowAccountBase)value).EscrowAccountKey;
+                    SetChild("Welririx.Resources.EscrowAccount", "EscrowAccount", value);
+                    m_EscrowTransactionBaseData.ESCROWACCTKEY = value.EscrowAccountKey;
                 }
 
                 m_EscrowTransactionBaseData.SetNotNull("ESCROWACCTKEY");
@@ -185,10 +185,10 @@ namespace Welririx.Resources
                 }
                 result = GetChild("Welririx.Resources.EscrowPayment", "EscrowPayment", ref component, true);
                 if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
-                    ((Welririx.Resources.IEscrowPaymentBase)(Welririx.Resources.IEscrowPayment)component).EscrowPaymentKey = m_EscrowTransactionBaseData.ESCROWPAYKEY;
+                    ((Welririx.Resources.IEscrowPayment)component).EscrowPaymentKey = m_EscrowTransactionBaseData.ESCROWPAYKEY;
                 else if (component != null)
                 {
-                    m_EscrowTransactionBaseData.ESCROWPAYKEY = ((Welririx.Resources.IEscrowPaymentBase)(Welririx.Resources.IEscrowPayment)component).EscrowPaymentKey;
+                    m_EscrowTransactionBaseData.ESCROWPAYKEY = ((Welririx.Resources.IEscrowPayment)component).EscrowPaymentKey;
                     InternalOnPropertyChanged("ESCROWPAYKEY", m_EscrowTransactionBaseData.ESCROWPAYKEY);
                 }
                 return (Welririx.Resources.IEscrowPayment)component;
@@ -203,21 +203,21 @@ namespace Welririx.Resources
                     m_EscrowTransactionBaseData.SetDirty("ESCROWPAYKEY");
                     changed = true;
                 }
-                else if (value != null && m_EscrowTransactionBaseData.ESCROWPAYKEY != ((Welririx.Resources.IEscrowPaymentBase)value).EscrowPaymentKey)
+                else if (value != null && m_EscrowTransactionBaseData.ESCROWPAYKEY != value.EscrowPaymentKey)
                 {
                     m_EscrowTransactionBaseData.SetDirty("ESCROWPAYKEY");
                     changed = true;
                 }
 
-                if (value == null || ((Welririx.Resources.IEscrowPaymentBase)value).EscrowPaymentKey == 0)
+                if (value == null || value.EscrowPaymentKey == 0)
                 {
                     RemoveChild("Welririx.Resources.EscrowPayment", "EscrowPayment");
                     m_EscrowTransactionBaseData.ESCROWPAYKEY = 1;
                 }
                 else
                 {
-                    SetChild("Welririx.Resources.EscrowPayment", "EscrowPayment", (Welririx.Core.Business.IComponent)value);
-                    m_EscrowTransactionBaseData.ESCROWPAYKEY = ((Welririx.Resources.IEscrowPaymentBase)value).EscrowPaymentKey;
+                    SetChild("Welririx.Resources.EscrowPayment", "EscrowPayment", value);
+                    m_EscrowTransactionBaseData.ESCROWPAYKEY = value.EscrowPaymentKey;
                 }
 
                 m_EscrowTransactionBaseData.SetNotNull("ESCROWPAYKEY");
@@ -275,10 +275,10 @@ namespace Welririx.Resources
                 }
 				result = GetChild("Welririx.Resources.Employee", "TransactionBy", ref component, true);
 				if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
-					((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)component).EmployeeID = m_EscrowTransactionBaseData.TRNBY;
+					((Welririx.Resources.IEmployee)component).EmployeeID = m_EscrowTransactionBaseData.TRNBY;
 				else if (component != null)
 				{
-					m_EscrowTransactionBaseData.TRNBY = ((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)component).EmployeeID;
+					m_EscrowTransactionBaseData.TRNBY = ((Welririx.Resources.IEmployee)component).EmployeeID;
 					InternalOnPropertyChanged("TRNBY", m_EscrowTransactionBaseData.TRNBY);
 				}
 				return (Welririx.Resources.IEmployee)component;
@@ -293,21 +293,21 @@ namespace Welririx.Resources
                     m_EscrowTransactionBaseData.SetDirty("TRNBY");
                     changed = true;
                 }
-                else if (value != null && m_EscrowTransactionBaseData.TRNBY != ((Welririx.Resources.IEmployeeBase)value).EmployeeID)
+                else if (value != null && m_EscrowTransactionBaseData.TRNBY != value.EmployeeID)
                 {
                     m_EscrowTransactionBaseData.SetDirty("TRNBY");
                     changed = true;
                 }
 
-                if (value == null || ((Welririx.Resources.IEmployeeBase)value).EmployeeID == "")
+                if (value == null || value.EmployeeID == "")
                 {
                     RemoveChild("Welririx.Resources.Employee", "TransactionBy");
                     m_EscrowTransactionBaseData.TRNBY = " ";
                 }
                 else
                 {
-                    SetChild("Welririx.Resources.Employee", "TransactionBy", (Welririx.Core.Business.IComponent)value);
-                    m_EscrowTransactionBaseData.TRNBY = ((Welririx.Resources.IEmployeeBase)value).EmployeeID;
+                    SetChild("Welririx.Resources.Employee", "TransactionBy", value);
+                    m_EscrowTransactionBaseData.TRNBY = value.EmployeeID;
                 }
 
                 m_EscrowTransactionBaseData.SetNotNull("TRNBY");
@@ -437,10 +437,10 @@ namespace Welririx.Resources
                 }
                 result = GetChild("Welririx.Resources.EscrowTransaction", "TransferReferenceTransaction", ref component, true);
                 if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
-                    ((Welririx.Resources.IEscrowTransactionBase)(Welririx.Resources.IEscrowTransaction)component).TransactionNumber = m_EscrowTransactionBaseData.XFERREFTRNNO;
+                    ((Welririx.Resources.IEscrowTransaction)component).TransactionNumber = m_EscrowTransactionBaseData.XFERREFTRNNO;
                 else if (component != null)
                 {
-                    m_EscrowTransactionBaseData.XFERREFTRNNO = ((Welririx.Resources.IEscrowTransactionBase)(Welririx.Resources.IEscrowTransaction)component).TransactionNumber;
+                    m_EscrowTransactionBaseData.XFERREFTRNNO = ((Welririx.Resources.IEscrowTransaction)component).TransactionNumber;
                     InternalOnPropertyChanged("XFERREFTRNNO", m_EscrowTransactionBaseData.XFERREFTRNNO);
                 }
                 return (Welririx.Resources.IEscrowTransaction)component;
@@ -455,21 +455,21 @@ namespace Welririx.Resources
                     m_EscrowTransactionBaseData.SetDirty("XFERREFTRNNO");
                     changed = true;
                 }
-                else if (value != null && m_EscrowTransactionBaseData.XFERREFTRNNO != ((Welririx.Resources.IEscrowTransactionBase)value).TransactionNumber)
+                else if (value != null && m_EscrowTransactionBaseData.XFERREFTRNNO != value.TransactionNumber)
                 {
                     m_EscrowTransactionBaseData.SetDirty("XFERREFTRNNO");
                     changed = true;
                 }
 
-                if (value == null || ((Welririx.Resources.IEscrowTransactionBase)value).TransactionNumber == 0)
+                if (value == null || value.TransactionNumber == 0)
                 {
                     RemoveChild("Welririx.Resources.EscrowTransaction", "TransferReferenceTransaction");
                     m_EscrowTransactionBaseData.XFERREFTRNNO = 1;
                 }
                 else
                 {
-                    SetChild("Welririx.Resources.EscrowTransaction", "TransferReferenceTransaction", (Welririx.Core.Business.IComponent)value);
-                    m_EscrowTransactionBaseData.XFERREFTRNNO = ((Welririx.Resources.IEscrowTransactionBase)value).TransactionNumber;
+                    SetChild("Welririx.Resources.EscrowTransaction", "TransferReferenceTransaction", value);
+                    m_EscrowTransactionBaseData.XFERREFTRNNO = value.TransactionNumber;
                 }
 
                 m_EscrowTransactionBaseData.SetNotNull("XFERREFTRNNO");
@@ -536,14 +536,14 @@ namespace Welririx.Resources
 			
 			if (AdjustmentReason != null)
 			{
-				dataResult = ((Welririx.Core.Business.IComponent)AdjustmentReason).CheckInDatabase();
+				dataResult = AdjustmentReason.CheckInDatabase();
 				if (!dataResult.IsSuccess)
 				{
 					result = result.Add(new Welririx.Core.Result(6703000, Welririx.Core.ResultSeverity.Critical,
 						LoadLocalString("Component_ErrorInvalidRecord", new string[] {"AdjustmentReason"})));
 					result = result.Add(dataResult);
 				}
-				else if (IsDirty("ADJREAS") && !((Welririx.Core.Business.IComponent)AdjustmentReason).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)AdjustmentReason).IsLoaded)
+				else if (IsDirty("ADJREAS") && !AdjustmentReason.IsEffective && AdjustmentReason.IsLoaded)
 					result = result.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Critical, 
 						LoadLocalString("Component_ErrorNotEffective", new string[]{"AdjustmentReason"})));
 				else
@@ -552,14 +552,14 @@ namespace Welririx.Resources
 
 			if (this.EscrowAccount != null)
 			{
-				dataResult = ((Welririx.Core.Business.IComponent)EscrowAccount).CheckInDatabase();
+				dataResult = EscrowAccount.CheckInDatabase();
 				if (!dataResult.IsSuccess)
 				{
 					result = result.Add(new Welririx.Core.Result(6703001, Welririx.Core.ResultSeverity.Critical,
 						LoadLocalString("Component_ErrorInvalidRecord", new string[] {"EscrowAccount"})));
 					result = result.Add(dataResult);
 				}
-				else if (IsDirty("ESCROWACCTKEY") && !((Welririx.Core.Business.IComponent)EscrowAccount).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)EscrowAccount).IsLoaded)
+				else if (IsDirty("ESCROWACCTKEY") && !EscrowAccount.IsEffective && EscrowAccount.IsLoaded)
 					result = result.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Critical, 
 						LoadLocalString("Component_ErrorNotEffective", new string[]{"EscrowAccount"})));
 				else
@@ -568,14 +568,14 @@ namespace Welririx.Resources
 			
 			if (this.EscrowPayment != null)
 			{
-				dataResult = ((Welririx.Core.Business.IComponent)EscrowPayment).CheckInDatabase();
+				dataResult = EscrowPayment.CheckInDatabase();
 				if (!dataResult.IsSuccess)
 				{
 					result = result.Add(new Welririx.Core.Result(6703002, Welririx.Core.ResultSeverity.Critical,
 						LoadLocalString("Component_ErrorInvalidRecord", new string[] {"EscrowPayment"})));
 					result = result.Add(dataResult);
 				}
-				else if (IsDirty("ESCROWPAYKEY") && !((Welririx.Core.Business.IComponent)EscrowPayment).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)EscrowPayment).IsLoaded)
+				else if (IsDirty("ESCROWPAYKEY") && !EscrowPayment.IsEffective && EscrowPayment.IsLoaded)
 					result = result.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Critical, 
 						LoadLocalString("Component_ErrorNotEffective", new string[]{"EscrowPayment"})));
 				else
@@ -584,14 +584,14 @@ namespace Welririx.Resources
 			
 			if (TransactionBy != null)
 			{
-				dataResult = ((Welririx.Core.Business.IComponent)TransactionBy).CheckInDatabase();
+				dataResult = TransactionBy.CheckInDatabase();
 				if (!dataResult.IsSuccess)
 				{
 					result = result.Add(new Welririx.Core.Result(6703003, Welririx.Core.ResultSeverity.Critical,
 						LoadLocalString("Component_ErrorInvalidRecord", new string[] {"TransactionBy"})));
 					result = result.Add(dataResult);
 				}
-				else if (IsDirty("TRNBY") && !((Welririx.Core.Business.IComponent)TransactionBy).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)TransactionBy).IsLoaded)
+				else if (IsDirty("TRNBY") && !TransactionBy.IsEffective && TransactionBy.IsLoaded)
 					result = result.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Critical, 
 						LoadLocalString("Component_ErrorNotEffective", new string[]{"TransactionBy"})));
 				else
@@ -600,14 +600,14 @@ namespace Welririx.Resources
 			
 			if (TransferReferenceTransaction != null)
 			{
-				dataResult = ((Welririx.Core.Business.IComponent)TransferReferenceTransaction).CheckInDatabase();
+				dataResult = TransferReferenceTransaction.CheckInDatabase();
 				if (!dataResult.IsSuccess)
 				{
 					result = result.Add(new Welririx.Core.Result(6703004, Welririx.Core.ResultSeverity.Critical,
 						LoadLocalString("Component_ErrorInvalidRecord", new string[] {"TransferReferenceTransaction"})));
 					result = result.Add(dataResult);
 				}
-				else if (IsDirty("XFERREFTRNNO") && !((Welririx.Core.Business.IComponent)TransferReferenceTransaction).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)TransferReferenceTransaction).IsLoaded)
+				else if (IsDirty("XFERREFTRNNO") && !TransferReferenceTransaction.IsEffective && TransferReferenceTransaction.IsLoaded)
 					result = result.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Critical, 
 						LoadLocalString("Component_ErrorNotEffective", new string[]{"TransferReferenceTransaction"})));
 				else

@@ -112,11 +112,11 @@ namespace Welririx.Resources
 
 				if (result[0].Code == (long)MessageCode.NewChildItemCreated) 
 				{
-				    ((IEmployeeBase)(IEmployee)component).EmployeeID = _poolEmployeeBaseData.EMPID;
+				    ((IEmployee)component).EmployeeID = _poolEmployeeBaseData.EMPID;
 				}
 				else if (component != null)
 				{
-					_poolEmployeeBaseData.EMPID = ((IEmployeeBase)(IEmployee)component).EmployeeID;
+					_poolEmployeeBaseData.EMPID = ((IEmployee)component).EmployeeID;
 					InternalOnPropertyChanged("EMPID", _poolEmployeeBaseData.EMPID);
 				}
 				return (IEmployee)component;
@@ -127,7 +127,7 @@ namespace Welririx.Resources
                 bool beforeDirty  = false;
                 bool afterDirty = false;
 
-                if (((value == null) && (_poolEmployeeBaseData.EMPID != NullDefault.StringDefault)) || ((value != null) && (_poolEmployeeBaseData.EMPID != ((IEmployeeBase)value).EmployeeID)))
+                if (((value == null) && (_poolEmployeeBaseData.EMPID != NullDefault.StringDefault)) || ((value != null) && (_poolEmployeeBaseData.EMPID != value.EmployeeID)))
                 {
 					_poolEmployeeBaseData.SetDirty("EMPID");
 					afterDirty = true;
@@ -135,7 +135,7 @@ namespace Welririx.Resources
 					this.IsLoaded = false;
 					beforeDirty = true;
                 }
-                if ((value == null) || (((IEmployeeBase)value).EmployeeID == ""))
+                if ((value == null) || (value.EmployeeID == ""))
                 {
                     RemoveChild("Welririx.Resources.Employee", "Employee_Reference");
                     _poolEmployeeBaseData.EMPID = " ";
@@ -143,7 +143,7 @@ namespace Welririx.Resources
                 else
                 {
                     SetChild("Welririx.Resources.Employee", "Employee_Reference", value);
-                    _poolEmployeeBaseData.EMPID =  ((IEmployeeBase)value).EmployeeID;
+                    _poolEmployeeBaseData.EMPID =  value.EmployeeID;
                 }
                 _poolEmployeeBaseData.SetNotNull("EMPID");
 
@@ -211,11 +211,11 @@ namespace Welririx.Resources
 
 				if (result[0].Code == (long)MessageCode.NewChildItemCreated) 
 				{
-				    ((IResourcePoolTypeBase)(IResourcePoolType)component).ResourcePoolKey = _poolEmployeeBaseData.POOLKEY;
+				    ((IResourcePoolType)component).ResourcePoolKey = _poolEmployeeBaseData.POOLKEY;
 				}
 				else if (component != null)
 				{
-					_poolEmployeeBaseData.POOLKEY = ((IResourcePoolTypeBase)(IResourcePoolType)component).ResourcePoolKey;
+					_poolEmployeeBaseData.POOLKEY = ((IResourcePoolType)component).ResourcePoolKey;
 					InternalOnPropertyChanged("POOLKEY", _poolEmployeeBaseData.POOLKEY);
 				}
 				return (IResourcePoolType)component;
@@ -226,7 +226,7 @@ namespace Welririx.Resources
                 bool beforeDirty  = false;
                 bool afterDirty = false;
 
-                if (((value == null) && (_poolEmployeeBaseData.POOLKEY != NullDefault.IntDefault)) || ((value != null) && (_poolEmployeeBaseData.POOLKEY != ((IResourcePoolTypeBase)value).ResourcePoolKey)))
+                if (((value == null) && (_poolEmployeeBaseData.POOLKEY != NullDefault.IntDefault)) || ((value != null) && (_poolEmployeeBaseData.POOLKEY != value.ResourcePoolKey)))
                 {
 					_poolEmployeeBaseData.SetDirty("POOLKEY");
 					afterDirty = true;
@@ -234,7 +234,7 @@ namespace Welririx.Resources
 					this.IsLoaded = false;
 					beforeDirty = true;
                 }
-                if ((value == null) || (((IResourcePoolTypeBase)value).ResourcePoolKey == 0))
+                if ((value == null) || (value.ResourcePoolKey == 0))
                 {
                     RemoveChild("Welririx.Resources.ResourcePoolType", "ResourcePool_Reference");
                     _poolEmployeeBaseData.POOLKEY = 1;
@@ -242,7 +242,7 @@ namespace Welririx.Resources
                 else
                 {
                     SetChild("Welririx.Resources.ResourcePoolType", "ResourcePool_Reference", value);
-                    _poolEmployeeBaseData.POOLKEY =  ((IResourcePoolTypeBase)value).ResourcePoolKey;
+                    _poolEmployeeBaseData.POOLKEY =  value.ResourcePoolKey;
                 }
                 _poolEmployeeBaseData.SetNotNull("POOLKEY");
 

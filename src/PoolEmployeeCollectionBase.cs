@@ -80,7 +80,7 @@ namespace Welririx.Resources
 				else
 				{
 					 _poolEmployeeBaseData.SetNotNull("EMPID");
-					_poolEmployeeBaseData.EMPID = (string)value;
+					_poolEmployeeBaseData.EMPID = value;
 				}
 
 				if (bDoNotify)
@@ -125,7 +125,7 @@ namespace Welririx.Resources
 				else
 				{
 					 _poolEmployeeBaseData.SetNotNull("POOLKEY");
-					_poolEmployeeBaseData.POOLKEY = (int)value;
+					_poolEmployeeBaseData.POOLKEY = value;
 				}
 
 				if (bDoNotify)
@@ -270,7 +270,7 @@ namespace Welririx.Resources
 					else
 					{
 						oResult = new Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, 
-											(ResultSeverity)ResultSeverity.Error,
+											ResultSeverity.Error,
 											base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))											
 											);
 					};
@@ -304,7 +304,7 @@ namespace Welririx.Resources
 					else
 					{
 						oResult = new Result((long)Welririx.Core.MessageCodes.Component_ErrorInvalidValue, 
-											(ResultSeverity)ResultSeverity.Error,
+											ResultSeverity.Error,
 											base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))											
 											);
 					};

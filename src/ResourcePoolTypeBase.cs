@@ -458,13 +458,13 @@ namespace Welririx.Resources
             //  Loop through objects and check
             if (this.ID != null)
             {
-                subresults = ((IComponent) this.ID).CheckInDatabase();
+                subresults = this.ID.CheckInDatabase();
                 if (subresults.IsSuccess == false)
                 {
                     results = results.Add(new Result(2400001L, ResultSeverity.Failure, this.LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ID"})));
                     results = results.Add(subresults);
                 }
-                else if (this.IsDirty("POOLID") && !((IComponent) this.ID).IsEffective && ((IReadOnlyComponent) this.ID).IsLoaded)
+                else if (this.IsDirty("POOLID") && !this.ID.IsEffective && this.ID.IsLoaded)
                 {
                     results = results.Add(new Result(2029L, ResultSeverity.Failure, this.LoadLocalString("Component_ErrorNotEffective", new string[] {"ID"})));
                 }

@@ -53,7 +53,7 @@ namespace Welririx.Resources
 					// An exception from AddInternal rolls back and is returned as an error result
 					// instead of propagating to the caller.
 					result += base.RollBackTransaction("A_1031_9285");						
-					result += new Welririx.Core.Result((long)2031, Welririx.Core.ResultSeverity.Error, ex);
+					result += new Welririx.Core.Result(2031, Welririx.Core.ResultSeverity.Error, ex);
 				}
 			}
 			return result;		
@@ -85,7 +85,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					result += base.RollBackTransaction("U_1031_9285");						
-					result += new Welririx.Core.Result((long)2032, Welririx.Core.ResultSeverity.Error, ex);
+					result += new Welririx.Core.Result(2032, Welririx.Core.ResultSeverity.Error, ex);
 				}
 			}
 			return result;		
@@ -115,7 +115,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					result += base.RollBackTransaction("D_1031_9285");						
-					result += new Welririx.Core.Result((long)2033, Welririx.Core.ResultSeverity.Error, ex);
+					result += new Welririx.Core.Result(2033, Welririx.Core.ResultSeverity.Error, ex);
 				}
 			}
 			return result;		

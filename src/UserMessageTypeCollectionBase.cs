@@ -99,7 +99,7 @@ namespace Welririx.Resources
 		[ClientVisibility(ClientVisibility.VisibilityLevel.Library)]
 		public override IComponentData UnderlyingDataStore
 		{
-			get { return (IComponentData)_userMessageTypeBaseData; }
+			get { return _userMessageTypeBaseData; }
 		}
 #endregion
 
