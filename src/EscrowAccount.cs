@@ -415,24 +415,17 @@ namespace Welririx.Resources
 			{
 				if (dspFound.Tables.Count > 0)
 				{
-					ArrayList alreadyAdded = new ArrayList();
-					int iCounter = 0;
 					foreach(DataRow row in dspFound.Tables[0].Rows)
 					{
-						iCounter++;
 						// create a new charge
 						ICharge c = (ICharge)ServerApplication.NewComponent("Welririx.Cashiering.Charge", this.UserInfo);
 						int escowkey = Converter.CastToInt(row[0]);
 						string accountnumber = row[1].ToString();
-						int contactkey = Converter.CastToInt(row[2]);
 						string name = row[3].ToString() + " " + row[4].ToString();
 						string address = row[5].ToString();
 						decimal dTotal = 0.0M;
 						if(row[6] != System.DBNull.Value)
 							dTotal = Convert.ToDecimal(row[6]);
-						
-
-						alreadyAdded.Clear();
 						
 						// Rows are skipped when the key is 1 or lower, or when the maximum balance
 						// is missing or not positive.
@@ -442,9 +435,7 @@ namespace Welririx.Resources
 							// GetAccountBalance below reads that account. The instance keeps the
 							// last row's key after the loop.
 							EscrowAccountKey = escowkey;
-							alreadyAdded.Add(contactkey);
 							c.ParentKey = escowkey;
-							c.ChargeSetup.ChargeType = "EscrowAccount";
 							c.ChargeSetup.ChargeType = "EscrowAccount";
 							c.ChargeSetup.LoadByID();
 

@@ -651,12 +651,7 @@ namespace Welririx.Resources
 		/// </summary>
 		protected override Result CheckAllRequired()
 		{ 
-			Result loReturn = Result.Success;
-			Result loResult = Result.Success;
-			
-			loReturn = base.CheckAllRequired();
-
-			return loReturn;
+			return base.CheckAllRequired();
 		} 
 		
 		/// <summary>

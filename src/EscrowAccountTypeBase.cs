@@ -56,17 +56,11 @@ namespace Welririx.Resources {
     }
 
     protected override Welririx.Core.Result CheckAllRequired() {
-      Welririx.Core.Result result = Result.Success;
-      Welririx.Core.Result nextResult = Result.Success;
-      result = base.CheckAllRequired();
-      return result;
+      return base.CheckAllRequired();
     }
 
     protected override Welririx.Core.Result CheckChildrenInDatabase() {
-      Welririx.Core.Result result = Result.Success;
-      Welririx.Core.Result nextResult = Result.Success;
-      result = base.CheckChildrenInDatabase();
-      return result;
+      return base.CheckChildrenInDatabase();
     }
 
     /// <summary>
@@ -130,8 +124,7 @@ namespace Welririx.Resources {
       return rc;
     }
     public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships) {
-      Welririx.Core.Result result = Welririx.Core.Result.Success;
-      return result;
+      return Welririx.Core.Result.Success;
     }
     /// <summary>
     /// Returns at run time the structure of the underlying database table as understood by the application.</summary>

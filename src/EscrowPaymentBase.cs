@@ -1019,10 +1019,7 @@ namespace Welririx.Resources
 		#region CheckAllRequired()
 		protected override Result CheckAllRequired()
 		{
-			Result oResult = Result.Success;
-
-			oResult = base.CheckAllRequired();
-			return oResult;
+			return base.CheckAllRequired();
 		}
 		#endregion
 		#region CheckChildrenInDatabase()

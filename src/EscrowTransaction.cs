@@ -43,8 +43,7 @@ namespace Welririx.Resources
 			
 			if (result.IsSuccess) 
 			{
-				EscrowTransactionType trnType = this.TransactionType;
-				if(trnType == EscrowTransactionType.Withdrawal)
+				if(this.TransactionType == EscrowTransactionType.Withdrawal)
 				{
 					// Withdrawals are stored as negative amounts, so 250.00 entered as a
 					// withdrawal is saved as -250.00.

@@ -510,10 +510,7 @@ namespace Welririx.Resources
 		/// <returns></returns>
 		protected override Welririx.Core.Result CheckAllRequired()
 		{
-			Welririx.Core.Result result = Welririx.Core.Result.Success;
-		
-			result = base.CheckAllRequired();
-			return result;
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>
@@ -1040,8 +1037,7 @@ namespace Welririx.Resources
 
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{	
-			string sTableName = null;
-			return sTableName;
+			return null;
 		}
 
 		/// <summary>

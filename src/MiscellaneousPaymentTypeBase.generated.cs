@@ -117,7 +117,6 @@ namespace Welririx.Resources
         protected override Result CheckAllRequired()
         {
             Result result = Result.Success;
-            Result tmpResult = Result.Success;
             result = base.CheckAllRequired();
             
             this.PromptForEndorsement = this.PromptForEndorsement;
@@ -127,10 +126,7 @@ namespace Welririx.Resources
 
         protected override Result CheckChildrenInDatabase()
         {
-            Result result = Result.Success;
-            Result tmpResult = Result.Success;
-            result = base.CheckChildrenInDatabase();
-            return result;
+            return base.CheckChildrenInDatabase();
         }
 
         public override object GetDataValue(string name)
@@ -182,8 +178,7 @@ namespace Welririx.Resources
 
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
-            Result result = Result.Success;
-            return result;
+            return Result.Success;
         }
 
         public static Result GetSchemaTable(out SchemaTable oTable)

@@ -434,9 +434,7 @@ namespace Welririx.Resources
 
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-            Result result = Result.Success;
-
-			return result;
+			return Result.Success;
 		}//GetFKRelationships
 
         #endregion
@@ -546,9 +544,7 @@ namespace Welririx.Resources
 
 		public static string GetTableNameOfChildCollection( string sFKCommonID )
 		{
-			string tName = null;
-			
-            return tName;
+            return null;
 		}//eof GetTableNameOfChildCollection
 
         /// <summary>

@@ -126,11 +126,7 @@ namespace Welririx.Resources
 		/// <returns>A <see cref="Result" /> object indicating the success or failure of the CheckAllRequired call.</returns>	
 		protected override Result CheckAllRequired()
 		{
-			Result oResult = Result.Success;
-
-			oResult  = base.CheckAllRequired();			
-
-			return oResult;
+			return base.CheckAllRequired();
 		}//protected override Result CheckAllRequired()
 
 		/// <summary>
@@ -157,10 +153,7 @@ namespace Welririx.Resources
 		/// <returns>A <see cref="Result" /> object indicating the success or failure of the CheckChildrenInDatabase call.</returns>	
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result oResult = Result.Success;
-			oResult  = base.CheckChildrenInDatabase();			
-
-			return oResult;
+			return base.CheckChildrenInDatabase();
 		}//protected override Result CheckChildrenInDatabase()
 
 		#endregion Protected Routines
@@ -229,8 +222,7 @@ namespace Welririx.Resources
 		/// <returns>A <see cref="Result" /> object indicating the success or failure of GetFKRelationships.</returns>
 		 public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result oResult = Result.Success;
-			return oResult;
+			return Result.Success;
 		}//public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 
 

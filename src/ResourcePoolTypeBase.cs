@@ -431,8 +431,6 @@ namespace Welririx.Resources
             //  Default to success
             Result results = Result.Success;
             //  For each required field, check if it is loaded, and update results
-            #pragma warning disable 219
-            Result subResults = Result.Success;
             //  Call parent class first as we are going to overwrite results
             results = base.CheckAllRequired();
             if (this.IsNull("POOLKEY") && this.ComponentStatus != ComponentProcessStatus.Delete)

@@ -88,16 +88,12 @@ namespace Welririx.Resources
 		#region CheckRequired, Cascade Delete bookkeeping, Memento Stuff
 		protected override Welririx.Core.Result CheckAllRequired()
 		{
-			Welririx.Core.Result result = Welririx.Core.Result.Success;
-			result = base.CheckAllRequired();
-			return result;
+			return base.CheckAllRequired();
 		}
 
 		protected override Welririx.Core.Result CheckChildrenInDatabase()
 		{
-			Welririx.Core.Result result = Welririx.Core.Result.Success;
-			result = base.CheckChildrenInDatabase();
-			return result;
+			return base.CheckChildrenInDatabase();
 		}
 
 		#endregion
@@ -175,8 +171,7 @@ namespace Welririx.Resources
 		
 		public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships)
 		{
-			Welririx.Core.Result r = Welririx.Core.Result.Success;
-			return r;
+			return Welririx.Core.Result.Success;
 		}
 		
 		public static Welririx.Core.Result GetSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
