@@ -178,15 +178,15 @@ namespace Welririx.Resources
 			}
 			set
 			{
+				bool mustNotifyParent = false;
 				bool isValueChanged = false;
-				bool isStateChanged = false;
 				if (_escrowAccountBaseData.ESCROWACCTKEY != value)
 				{
 					_escrowAccountBaseData.SetDirty("ESCROWACCTKEY");
-					isStateChanged = true;
+					isValueChanged = true;
 					base.IsValid = false;
 					base.IsLoaded = false;
-					isValueChanged = true;
+					mustNotifyParent = true;
 				}
 		
 				if (IsEmptyValue(value))
@@ -199,11 +199,11 @@ namespace Welririx.Resources
 					_escrowAccountBaseData.SetNotNull("ESCROWACCTKEY");
 					_escrowAccountBaseData.ESCROWACCTKEY = value;
 				}
-				if (isValueChanged)
+				if (mustNotifyParent)
 				{
 					base.NotifyParent();
 				}
-				if (isStateChanged)
+				if (isValueChanged)
 				{
 					InternalOnPropertyChanged("ESCROWACCTKEY", _escrowAccountBaseData.ESCROWACCTKEY);
 				}

@@ -196,14 +196,14 @@ namespace Welririx.Resources
 			}
 			set
 			{
-				bool changedParent = false, changedMe = false;
+				bool notifyParent = false, changed = false;
 				if (_escrowTransactionBaseData.TRNNO != value)
 				{
 					_escrowTransactionBaseData.SetDirty("TRNNO");
-					changedMe = true;
+					changed = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					changedParent = true;
+					notifyParent = true;
     				
 				}
 				
@@ -220,11 +220,11 @@ namespace Welririx.Resources
 					_escrowTransactionBaseData.TRNNO = value;
 				}
 				
-				if(changedParent)
+				if(notifyParent)
 				{
 					this.NotifyParent();
 				}
-				if(changedMe)
+				if(changed)
 				{
 					this.InternalOnPropertyChanged("TRNNO", _escrowTransactionBaseData.TRNNO);
 				}

@@ -65,16 +65,16 @@ namespace Welririx.Resources
 			}
 			set
 			{
-				bool beforeDirty  = false;
-				bool afterDirty = false;
+				bool notifyParent  = false;
+				bool valueChanged = false;
 
 				if ( _poolEmployeeBaseData.EMPID != value )
 				{
 					_poolEmployeeBaseData.SetDirty("EMPID");
-					afterDirty = true;
+					valueChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					beforeDirty = true;
+					notifyParent = true;
 				}
 				
 				if ( Welririx.Core.Business.Component.IsEmptyValue(value) )
@@ -88,8 +88,8 @@ namespace Welririx.Resources
 					_poolEmployeeBaseData.EMPID = value;
 				}
 				
-				if (beforeDirty) NotifyParent();
-				if (afterDirty)	InternalOnPropertyChanged("EMPID", _poolEmployeeBaseData.EMPID);
+				if (notifyParent) NotifyParent();
+				if (valueChanged)	InternalOnPropertyChanged("EMPID", _poolEmployeeBaseData.EMPID);
 			}
 		}
 
@@ -124,16 +124,16 @@ namespace Welririx.Resources
             
             set
             {
-                bool beforeDirty  = false;
-                bool afterDirty = false;
+                bool notifyParent  = false;
+                bool valueChanged = false;
 
                 if (((value == null) && (_poolEmployeeBaseData.EMPID != NullDefault.StringDefault)) || ((value != null) && (_poolEmployeeBaseData.EMPID != value.EmployeeID)))
                 {
 					_poolEmployeeBaseData.SetDirty("EMPID");
-					afterDirty = true;
+					valueChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					beforeDirty = true;
+					notifyParent = true;
                 }
                 if ((value == null) || (value.EmployeeID == ""))
                 {
@@ -148,8 +148,8 @@ namespace Welririx.Resources
                 _poolEmployeeBaseData.SetNotNull("EMPID");
 
 
-								if (beforeDirty) NotifyParent();
-				if (afterDirty)	InternalOnPropertyChanged("EMPID", _poolEmployeeBaseData.EMPID);
+								if (notifyParent) NotifyParent();
+				if (valueChanged)	InternalOnPropertyChanged("EMPID", _poolEmployeeBaseData.EMPID);
             }
         }
 
@@ -164,16 +164,16 @@ namespace Welririx.Resources
 			}
 			set
 			{
-				bool beforeDirty  = false;
-				bool afterDirty = false;
+				bool notifyParent  = false;
+				bool valueChanged = false;
 
 				if ( _poolEmployeeBaseData.POOLKEY != value )
 				{
 					_poolEmployeeBaseData.SetDirty("POOLKEY");
-					afterDirty = true;
+					valueChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					beforeDirty = true;
+					notifyParent = true;
 				}
 				
 				if ( Welririx.Core.Business.Component.IsEmptyValue(value) )
@@ -187,8 +187,8 @@ namespace Welririx.Resources
 					_poolEmployeeBaseData.POOLKEY = value;
 				}
 				
-				if (beforeDirty) NotifyParent();
-				if (afterDirty)	InternalOnPropertyChanged("POOLKEY", _poolEmployeeBaseData.POOLKEY);
+				if (notifyParent) NotifyParent();
+				if (valueChanged)	InternalOnPropertyChanged("POOLKEY", _poolEmployeeBaseData.POOLKEY);
 			}
 		}
 
@@ -223,16 +223,16 @@ namespace Welririx.Resources
             
             set
             {
-                bool beforeDirty  = false;
-                bool afterDirty = false;
+                bool notifyParent  = false;
+                bool valueChanged = false;
 
                 if (((value == null) && (_poolEmployeeBaseData.POOLKEY != NullDefault.IntDefault)) || ((value != null) && (_poolEmployeeBaseData.POOLKEY != value.ResourcePoolKey)))
                 {
 					_poolEmployeeBaseData.SetDirty("POOLKEY");
-					afterDirty = true;
+					valueChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					beforeDirty = true;
+					notifyParent = true;
                 }
                 if ((value == null) || (value.ResourcePoolKey == 0))
                 {
@@ -247,8 +247,8 @@ namespace Welririx.Resources
                 _poolEmployeeBaseData.SetNotNull("POOLKEY");
 
 
-								if (beforeDirty) NotifyParent();
-				if (afterDirty)	InternalOnPropertyChanged("POOLKEY", _poolEmployeeBaseData.POOLKEY);
+								if (notifyParent) NotifyParent();
+				if (valueChanged)	InternalOnPropertyChanged("POOLKEY", _poolEmployeeBaseData.POOLKEY);
             }
         }
 
@@ -284,7 +284,7 @@ namespace Welririx.Resources
         protected override Result CheckAllRequired()
         {
             Result result = Result.Success;
-            Result temp = Result.Success;
+            Result childResult = Result.Success;
 
             result = base.CheckAllRequired();
 
@@ -294,11 +294,11 @@ namespace Welririx.Resources
             }
             if (Employee_Reference != null)
             {
-                temp = Employee_Reference.CheckRequiredIDs();
+                childResult = Employee_Reference.CheckRequiredIDs();
             }
-            if( Employee_Reference.IsNullRec == true || IsNull("EMPID") || !temp.IsSuccess)
+            if( Employee_Reference.IsNullRec == true || IsNull("EMPID") || !childResult.IsSuccess)
             {
-                result = result.Add(temp);
+                result = result.Add(childResult);
                 result = result.Add( new Result(2404000,ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", "Employee_Reference","PoolEmployee")));
             }
             if (IsNull( "POOLKEY" ))
@@ -307,11 +307,11 @@ namespace Welririx.Resources
             }
             if (ResourcePool_Reference != null)
             {
-                temp = ResourcePool_Reference.CheckRequiredIDs();
+                childResult = ResourcePool_Reference.CheckRequiredIDs();
             }
-            if( ResourcePool_Reference.IsNullRec == true || IsNull("POOLKEY") || !temp.IsSuccess)
+            if( ResourcePool_Reference.IsNullRec == true || IsNull("POOLKEY") || !childResult.IsSuccess)
             {
-                result = result.Add(temp);
+                result = result.Add(childResult);
                 result = result.Add( new Result(2404003,ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", "ResourcePool_Reference","PoolEmployee")));
             }
         
@@ -327,17 +327,17 @@ namespace Welririx.Resources
         protected override Result CheckChildrenInDatabase()
         {
             Result result = Result.Success;
-            Result temp = Result.Success;
+            Result childResult = Result.Success;
             result = base.CheckChildrenInDatabase();
 
             //FK
             if (Employee_Reference != null)
             {
-                temp = Employee_Reference.CheckInDatabase();
-                if (!temp.IsSuccess)
+                childResult = Employee_Reference.CheckInDatabase();
+                if (!childResult.IsSuccess)
                 {
                     result = result.Add(new Result(2404001, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "Employee_Reference")));
-                    result = result.Add(temp);
+                    result = result.Add(childResult);
                 }
                 else if (IsDirty("EMPID") && !Employee_Reference.IsEffective && Employee_Reference.IsLoaded)
                 {
@@ -348,11 +348,11 @@ namespace Welririx.Resources
             //FK
             if (ResourcePool_Reference != null)
             {
-                temp = ResourcePool_Reference.CheckInDatabase();
-                if (!temp.IsSuccess)
+                childResult = ResourcePool_Reference.CheckInDatabase();
+                if (!childResult.IsSuccess)
                 {
                     result = result.Add(new Result(2404004, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "ResourcePool_Reference")));
-                    result = result.Add(temp);
+                    result = result.Add(childResult);
                 }
                 else if (IsDirty("POOLKEY") && !ResourcePool_Reference.IsEffective && ResourcePool_Reference.IsLoaded)
                 {

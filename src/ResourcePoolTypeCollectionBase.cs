@@ -113,18 +113,18 @@ namespace Welririx.Resources
 			}
 			set
 			{
+				bool notifyParent = false;
 				bool valueChanged = false;
-				bool forceInvalid = false;
 				{
 					// Update the data storage and fire the events
 
 					if(_resourcePoolTypeBaseData.POOLKEY != value)
 					{
 						_resourcePoolTypeBaseData.SetDirty("POOLKEY");
-						forceInvalid = true;
+						valueChanged = true;
 						this.IsValid = false;
 						this.IsLoaded = false;
-						valueChanged = true;
+						notifyParent = true;
 					}
 
 					if(Component.IsEmptyValue(value))
@@ -139,9 +139,9 @@ namespace Welririx.Resources
 					}
 				}
 
-				if(valueChanged) NotifyParent();
+				if(notifyParent) NotifyParent();
 				
-				if(forceInvalid) InternalOnPropertyChanged("POOLKEY", _resourcePoolTypeBaseData.POOLKEY);
+				if(valueChanged) InternalOnPropertyChanged("POOLKEY", _resourcePoolTypeBaseData.POOLKEY);
 			}
 		}
 

@@ -61,15 +61,15 @@ namespace Welririx.Resources
 			}
 			set
 			{
-				bool isInvalidating = false;
-				bool isNotifyingParent = false; 
+				bool isKeyChanged = false;
+				bool isDataChanged = false; 
 				if (_userMessageTypeBaseData.CODE != value)
 				{
 					_userMessageTypeBaseData.SetDirty("CODE");
-					isNotifyingParent = true;
+					isDataChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					isInvalidating = true;
+					isKeyChanged = true;
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -83,8 +83,8 @@ namespace Welririx.Resources
 					_userMessageTypeBaseData.CODE = value;
 				}
 
-				if (isInvalidating) { NotifyParent(); }
-				if (isNotifyingParent) { InternalOnPropertyChanged("CODE", this._userMessageTypeBaseData.CODE); }
+				if (isKeyChanged) { NotifyParent(); }
+				if (isDataChanged) { InternalOnPropertyChanged("CODE", this._userMessageTypeBaseData.CODE); }
 				
 			}
 		}
