@@ -74,29 +74,29 @@ namespace Welririx.Resources
 			{
 				// Joins the non-empty parts as "First Last, Address". For example, with no first
 				// name the result is "Last, Address". Every part is assumed to be non-null.
-				string ah = "";
+				string strHolderInfo = "";
 				if(AccountHolder.Identity.FirstName.Length > 0)
 				{
-					ah += AccountHolder.Identity.FirstName;
+					strHolderInfo += AccountHolder.Identity.FirstName;
 				}
 				if(AccountHolder.Identity.LastName.Length > 0)
 				{
-					if(ah.Length > 0)
+					if(strHolderInfo.Length > 0)
 					{
-						ah += " ";
+						strHolderInfo += " ";
 					}
-					ah += AccountHolder.Identity.LastName;
+					strHolderInfo += AccountHolder.Identity.LastName;
 				}
 
 				if(AccountHolder.AddressLine1.Length > 0)
 				{
-					if(ah.Length > 0)
+					if(strHolderInfo.Length > 0)
 					{
-						ah += ", ";
+						strHolderInfo += ", ";
 					}
-					ah += AccountHolder.AddressLine1;
+					strHolderInfo += AccountHolder.AddressLine1;
 				}
-				return ah;
+				return strHolderInfo;
 			}
 			// The empty setters on these computed properties let binders and serializers assign
 			// them without error; assigned values are discarded.
@@ -109,9 +109,9 @@ namespace Welririx.Resources
 			{
 				// Each read queries the database through GetAccountBalance. A failed query is not
 				// reported here and leaves the value at 0.
-				decimal ah;
-				GetAccountBalance (out ah);
-				return ah;
+				decimal dBalance;
+				GetAccountBalance (out dBalance);
+				return dBalance;
 			}
 			set {}
 		}
@@ -419,23 +419,23 @@ namespace Welririx.Resources
 					{
 						// create a new charge
 						ICharge c = (ICharge)ServerApplication.NewComponent("Welririx.Cashiering.Charge", this.UserInfo);
-						int escowkey = Converter.CastToInt(row[0]);
+						int escrowKey = Converter.CastToInt(row[0]);
 						string accountnumber = row[1].ToString();
 						string name = row[3].ToString() + " " + row[4].ToString();
 						string address = row[5].ToString();
-						decimal dTotal = 0.0M;
+						decimal dMaxBalance = 0.0M;
 						if(row[6] != System.DBNull.Value)
-							dTotal = Convert.ToDecimal(row[6]);
+							dMaxBalance = Convert.ToDecimal(row[6]);
 						
 						// Rows are skipped when the key is 1 or lower, or when the maximum balance
 						// is missing or not positive.
-						if (escowkey > 1 && dTotal >0)
+						if (escrowKey > 1 && dMaxBalance >0)
 						{
 							// This instance's key is switched to the row's account so that
 							// GetAccountBalance below reads that account. The instance keeps the
 							// last row's key after the loop.
-							EscrowAccountKey = escowkey;
-							c.ParentKey = escowkey;
+							EscrowAccountKey = escrowKey;
+							c.ParentKey = escrowKey;
 							c.ChargeSetup.ChargeType = "EscrowAccount";
 							c.ChargeSetup.LoadByID();
 
@@ -443,7 +443,7 @@ namespace Welririx.Resources
 							c.Address = address;
 							c.Name = name;
 							c.ChargeDetails = "Escrow Acct#" + accountnumber;
-							c.ParentKey = escowkey;
+							c.ParentKey = escrowKey;
 							c.ChargeKey = 0;
 							decimal dBalance = 0.0M;
 							decimal dAvailBal = 0.0M;
@@ -451,7 +451,7 @@ namespace Welririx.Resources
 							GetAccountBalance(out dBalance);
 							// The charge amount is the room left under the maximum. Example:
 							// maximum 1000 and balance 350 give a charge of 650.
-							dAvailBal  = dTotal - dBalance ;
+							dAvailBal  = dMaxBalance - dBalance ;
 
 							c.Total = dAvailBal;
 							c.Subtotal = dAvailBal;
@@ -479,7 +479,7 @@ namespace Welririx.Resources
 		public Result PayPaymentEscrows(ComponentList oPaymentList, System.Data.DataTable dtEscrowInfo, int nContactKey, IRegisterTransaction p_oRegTran)
 		{
 			Result resReturn = Result.Success;
-			ArrayList al = new ArrayList();
+			ArrayList alEscrowKeys = new ArrayList();
 			IDrawerTransaction oDrawerTran = Welririx.Core.ServerApplication.NewComponent("Welririx.Cashiering.DrawerTransaction",this.UserInfo) as IDrawerTransaction;
 			int iDrTransNum = 1;
 
@@ -488,9 +488,9 @@ namespace Welririx.Resources
 			// loaded when it is above 1.
 			foreach (System.Data.DataRow row in dtEscrowInfo.Rows)
 			{
-				if ((int)row[0] > 1 && !al.Contains((int)row[0]))
+				if ((int)row[0] > 1 && !alEscrowKeys.Contains((int)row[0]))
 				{
-					al.Add (row[0]);
+					alEscrowKeys.Add (row[0]);
 					iDrTransNum = (int)row[2];
 				}
 			}
@@ -500,9 +500,9 @@ namespace Welririx.Resources
 				oDrawerTran.LoadByKey();
 			}
 
-			if (al.Count > 0 && oDrawerTran != null)
+			if (alEscrowKeys.Count > 0 && oDrawerTran != null)
 			{
-				IEnumerator oEnum = al.GetEnumerator();
+				IEnumerator oEnum = alEscrowKeys.GetEnumerator();
 				while (oEnum.MoveNext())
 				{
 					decimal dEscrowAmt = 0;
@@ -596,15 +596,15 @@ namespace Welririx.Resources
 		public Result PayDepositEscrows(ComponentList oPaymentList, System.Data.DataTable dtEscrowInfo, int nContactKey, IRegisterTransaction p_oRegTran)
 		{
 			Result resReturn = Result.Success;
-			ArrayList al = new ArrayList();
+			ArrayList alEscrowKeys = new ArrayList();
 			IDrawerTransaction oDrawerTran = Welririx.Core.ServerApplication.NewComponent("Welririx.Cashiering.DrawerTransaction",this.UserInfo) as IDrawerTransaction;
 			int iDrTransNum = 1;
 
 			foreach (System.Data.DataRow row in dtEscrowInfo.Rows)
 			{
-				if ((int)row[0] > 1 && !al.Contains((int)row[0]))
+				if ((int)row[0] > 1 && !alEscrowKeys.Contains((int)row[0]))
 				{
-					al.Add (row[0]);
+					alEscrowKeys.Add (row[0]);
 					iDrTransNum = (int)row[2];
 				}
 			}
@@ -613,9 +613,9 @@ namespace Welririx.Resources
 				oDrawerTran.TransactionNumber = iDrTransNum;
 				oDrawerTran.LoadByKey();
 			}
-			if (al.Count > 0 && oDrawerTran != null)
+			if (alEscrowKeys.Count > 0 && oDrawerTran != null)
 			{
-				IEnumerator oEnum = al.GetEnumerator();
+				IEnumerator oEnum = alEscrowKeys.GetEnumerator();
 				while (oEnum.MoveNext())
 				{
 					decimal dEscrowAmt = 0;
@@ -703,7 +703,7 @@ namespace Welririx.Resources
 		public Result GetPaymentsForAnEscrow(ComponentList oPaymentList, System.Data.DataTable dtEscrowInfo, int nEscAcctKey, out ComponentList oAssocPayments, out decimal dEscTrnAmt)
 		{
 			Result resReturn = Result.Success;
-			ComponentList oTempList = new ComponentList();;
+			ComponentList oTempList = new ComponentList();
 			dEscTrnAmt = 0;  
 
 			// Rows match on column 0 (account key). Column 1 is the amount and column 2 is the
@@ -717,32 +717,32 @@ namespace Welririx.Resources
 
 					if ((int)row[2] > 0)
 					{
-						IEscrowPayment Payment = (IEscrowPayment)Welririx.Core.ServerApplication.NewComponent("Welririx.Resources.EscrowPayment", null, this.UserInfo);
+						IEscrowPayment oPayment = (IEscrowPayment)Welririx.Core.ServerApplication.NewComponent("Welririx.Resources.EscrowPayment", null, this.UserInfo);
 						
 						//Use the payment key (row[2] to get the payment object
-						IComponent temp = oPaymentList.GetByID(row[2].ToString());
-						if (temp != null)
+						IComponent oListedPayment = oPaymentList.GetByID(row[2].ToString());
+						if (oListedPayment != null)
 						{
-							Payment.CopyFrom(temp);
+							oPayment.CopyFrom(oListedPayment);
 						}
 				
 						// Rows that share a payment key are merged into one payment whose amount
 						// is the sum of their amounts. For example, two rows of 25 and 40 give one
 						// payment of 65.
-						IComponent payment = oTempList.GetByID(row[2].ToString());
-						if (payment == null)
+						IComponent oExistingPayment = oTempList.GetByID(row[2].ToString());
+						if (oExistingPayment == null)
 						{
 							// Add a payment the PaymentList, which is empty
-							Payment.PaymentAmount = Payment.PaymentAmount + (decimal)row[1] ;
-							oTempList.Add(Payment, row[2].ToString());
+							oPayment.PaymentAmount = oPayment.PaymentAmount + (decimal)row[1] ;
+							oTempList.Add(oPayment, row[2].ToString());
 						}
 						else
 						{
 							// A payment for a charge that has more than one CDR line
 							// because more than one miscitem of the same type is being paid
 							// Just add the new amount to the already existing payment			
-							Payment = payment as IEscrowPayment;
-							Payment.PaymentAmount = Payment.PaymentAmount + (decimal)row[1];
+							oPayment = oExistingPayment as IEscrowPayment;
+							oPayment.PaymentAmount = oPayment.PaymentAmount + (decimal)row[1];
 						}
 					}
 				}

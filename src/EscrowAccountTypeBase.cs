@@ -68,60 +68,60 @@ namespace Welririx.Resources {
     /// <param name="name">Name of the column (property) to get.</param>
     /// <returns>An <c>object</c> that contains the property value.</returns>
     public override object GetDataValue(string name) {
-      object rc = default(object);
+      object columnValue = default(object);
       switch (name.ToUpper()) {
         case "ADDBY": {
           if (CanAutoLoad(name))
             LoadByKey();
-          rc = _escrowAccountTypeBaseData.ADDBY; 
+          columnValue = _escrowAccountTypeBaseData.ADDBY; 
           break;
         }
         case "ADDDTTM": {
           if (CanAutoLoad(name))
             LoadByKey();
-          rc = _escrowAccountTypeBaseData.ADDDTTM; 
+          columnValue = _escrowAccountTypeBaseData.ADDDTTM; 
           break;
         }
         case "CODE": {
-          rc = _escrowAccountTypeBaseData.CODE; 
+          columnValue = _escrowAccountTypeBaseData.CODE; 
           break;
         }
         case "DESCRIPT": {
           if (CanAutoLoad(name))
             LoadByKey();
-          rc = _escrowAccountTypeBaseData.DESCRIPT; 
+          columnValue = _escrowAccountTypeBaseData.DESCRIPT; 
           break;
         }
         case "EFFDATE": {
           if (CanAutoLoad(name))
             LoadByKey();
-          rc = _escrowAccountTypeBaseData.EFFDATE; 
+          columnValue = _escrowAccountTypeBaseData.EFFDATE; 
           break;
         }
         case "EXPDATE": {
           if (CanAutoLoad(name))
             LoadByKey();
-          rc = _escrowAccountTypeBaseData.EXPDATE; 
+          columnValue = _escrowAccountTypeBaseData.EXPDATE; 
           break;
         }
         case "MODBY": {
           if (CanAutoLoad(name))
             LoadByKey();
-          rc = _escrowAccountTypeBaseData.MODBY; 
+          columnValue = _escrowAccountTypeBaseData.MODBY; 
           break;
         }
         case "MODDTTM": {
           if (CanAutoLoad(name))
             LoadByKey();
-          rc = _escrowAccountTypeBaseData.MODDTTM; 
+          columnValue = _escrowAccountTypeBaseData.MODDTTM; 
           break;
         }
         default: {
-          rc = base.GetDataValue(name);
+          columnValue = base.GetDataValue(name);
           break;
         }
       }
-      return rc;
+      return columnValue;
     }
     public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships) {
       return Welririx.Core.Result.Success;
@@ -468,42 +468,42 @@ namespace Welririx.Resources {
       public EscrowAccountTypeBaseData() : base(8) {
       }
       public override int GetColumnIndex(string name) {
-        int rc = -1;
+        int columnIndex = -1;
         switch (name.ToUpper()) {
           case "ADDBY": {
-            rc = 0;
+            columnIndex = 0;
             break;
           }
           case "ADDDTTM": {
-            rc = 1;
+            columnIndex = 1;
             break;
           }
           case "CODE": {
-            rc = 2;
+            columnIndex = 2;
             break;
           }
           case "DESCRIPT": {
-            rc = 3;
+            columnIndex = 3;
             break;
           }
           case "EFFDATE": {
-            rc = 4;
+            columnIndex = 4;
             break;
           }
           case "EXPDATE": {
-            rc = 5;
+            columnIndex = 5;
             break;
           }
           case "MODBY": {
-            rc = 6;
+            columnIndex = 6;
             break;
           }
           case "MODDTTM": {
-            rc = 7;
+            columnIndex = 7;
             break;
           }
         }
-        return rc;
+        return columnIndex;
       }
       /// <summary>
       /// Copies the contents of the <paramref name="from"/> object to the <paramref name="to"/> object.</summary>

@@ -593,141 +593,141 @@ namespace Welririx.Resources
 
                             //  Setup the columns in the table
 
-                            SchemaColumn oCol04 = new SchemaColumn();
-                            oCol04.Name = "ADDBY";
-                            oCol04.CommonID = "AddedBy";
-                            oCol04.DataType = "V";
-                            oCol04.ParentObject = oTable;
-                            oCol04.Length = ((short) (30));
-                            oCol04.UseSearchOrder = ((short) (0));
-                            oCol04.ShowSearchOrder = ((short) (0));
-                            oCol04.DefaultValue = "";
-                            oCol04.HasCheckConstraint = false;
+                            SchemaColumn oColADDBY = new SchemaColumn();
+                            oColADDBY.Name = "ADDBY";
+                            oColADDBY.CommonID = "AddedBy";
+                            oColADDBY.DataType = "V";
+                            oColADDBY.ParentObject = oTable;
+                            oColADDBY.Length = ((short) (30));
+                            oColADDBY.UseSearchOrder = ((short) (0));
+                            oColADDBY.ShowSearchOrder = ((short) (0));
+                            oColADDBY.DefaultValue = "";
+                            oColADDBY.HasCheckConstraint = false;
 
-                            oTable.Columns.Add("ADDBY", oCol04);
+                            oTable.Columns.Add("ADDBY", oColADDBY);
 
-                            SchemaColumn oCol03 = new SchemaColumn();
-                            oCol03.Name = "ADDDTTM";
-                            oCol03.CommonID = "AddedDateTime";
-                            oCol03.DataType = "T";
-                            oCol03.ParentObject = oTable;
-                            oCol03.Length = ((short) (0));
-                            oCol03.UseSearchOrder = ((short) (0));
-                            oCol03.ShowSearchOrder = ((short) (0));
-                            oCol03.DefaultValue = "GETDATE()";
-                            oCol03.HasCheckConstraint = false;
+                            SchemaColumn oColADDDTTM = new SchemaColumn();
+                            oColADDDTTM.Name = "ADDDTTM";
+                            oColADDDTTM.CommonID = "AddedDateTime";
+                            oColADDDTTM.DataType = "T";
+                            oColADDDTTM.ParentObject = oTable;
+                            oColADDDTTM.Length = ((short) (0));
+                            oColADDDTTM.UseSearchOrder = ((short) (0));
+                            oColADDDTTM.ShowSearchOrder = ((short) (0));
+                            oColADDDTTM.DefaultValue = "GETDATE()";
+                            oColADDDTTM.HasCheckConstraint = false;
 
-                            oTable.Columns.Add("ADDDTTM", oCol03);
+                            oTable.Columns.Add("ADDDTTM", oColADDDTTM);
 
-                            SchemaColumn oCol12 = new SchemaColumn();
-                            oCol12.Name = "COMMENTS";
-                            oCol12.CommonID = "Comments";
-                            oCol12.DataType = "L";
-                            oCol12.ParentObject = oTable;
-                            oCol12.Length = ((short) (0));
-                            oCol12.UseSearchOrder = ((short) (4));
-                            oCol12.ShowSearchOrder = ((short) (4));
-                            oCol12.DefaultValue = "";
-                            oCol12.HasCheckConstraint = false;
+                            SchemaColumn oColCOMMENTS = new SchemaColumn();
+                            oColCOMMENTS.Name = "COMMENTS";
+                            oColCOMMENTS.CommonID = "Comments";
+                            oColCOMMENTS.DataType = "L";
+                            oColCOMMENTS.ParentObject = oTable;
+                            oColCOMMENTS.Length = ((short) (0));
+                            oColCOMMENTS.UseSearchOrder = ((short) (4));
+                            oColCOMMENTS.ShowSearchOrder = ((short) (4));
+                            oColCOMMENTS.DefaultValue = "";
+                            oColCOMMENTS.HasCheckConstraint = false;
 
-                            oTable.Columns.Add("COMMENTS", oCol12);
+                            oTable.Columns.Add("COMMENTS", oColCOMMENTS);
 
-                            SchemaColumn oCol02 = new SchemaColumn();
-                            oCol02.Name = "COMMENTS_SEARCH";
-                            oCol02.CommonID = "";
-                            oCol02.DataType = "V";
-                            oCol02.ParentObject = oTable;
-                            oCol02.Length = ((short) (2000));
-                            oCol02.UseSearchOrder = ((short) (0));
-                            oCol02.ShowSearchOrder = ((short) (0));
-                            oCol02.DefaultValue = "";
-                            oCol02.HasCheckConstraint = false;
+                            SchemaColumn oColCOMMENTS_SEARCH = new SchemaColumn();
+                            oColCOMMENTS_SEARCH.Name = "COMMENTS_SEARCH";
+                            oColCOMMENTS_SEARCH.CommonID = "";
+                            oColCOMMENTS_SEARCH.DataType = "V";
+                            oColCOMMENTS_SEARCH.ParentObject = oTable;
+                            oColCOMMENTS_SEARCH.Length = ((short) (2000));
+                            oColCOMMENTS_SEARCH.UseSearchOrder = ((short) (0));
+                            oColCOMMENTS_SEARCH.ShowSearchOrder = ((short) (0));
+                            oColCOMMENTS_SEARCH.DefaultValue = "";
+                            oColCOMMENTS_SEARCH.HasCheckConstraint = false;
 
-                            oTable.Columns.Add("COMMENTS_SEARCH", oCol02);
+                            oTable.Columns.Add("COMMENTS_SEARCH", oColCOMMENTS_SEARCH);
 
-                            SchemaColumn oCol01 = new SchemaColumn();
-                            oCol01.Name = "EFFECTDTTM";
-                            oCol01.CommonID = "EffectiveDateTime";
-                            oCol01.DataType = "T";
-                            oCol01.ParentObject = oTable;
-                            oCol01.Length = ((short) (0));
-                            oCol01.UseSearchOrder = ((short) (3));
-                            oCol01.ShowSearchOrder = ((short) (3));
-                            oCol01.DefaultValue = "";
-                            oCol01.HasCheckConstraint = false;
+                            SchemaColumn oColEFFECTDTTM = new SchemaColumn();
+                            oColEFFECTDTTM.Name = "EFFECTDTTM";
+                            oColEFFECTDTTM.CommonID = "EffectiveDateTime";
+                            oColEFFECTDTTM.DataType = "T";
+                            oColEFFECTDTTM.ParentObject = oTable;
+                            oColEFFECTDTTM.Length = ((short) (0));
+                            oColEFFECTDTTM.UseSearchOrder = ((short) (3));
+                            oColEFFECTDTTM.ShowSearchOrder = ((short) (3));
+                            oColEFFECTDTTM.DefaultValue = "";
+                            oColEFFECTDTTM.HasCheckConstraint = false;
 
-                            oTable.Columns.Add("EFFECTDTTM", oCol01);
+                            oTable.Columns.Add("EFFECTDTTM", oColEFFECTDTTM);
 
-                            SchemaColumn oCol18 = new SchemaColumn();
-                            oCol18.Name = "POOLID";
-                            oCol18.CommonID = "ID";
-                            oCol18.DataType = "V";
-                            oCol18.ParentObject = oTable;
-                            oCol18.Length = ((short) (10));
-                            oCol18.UseSearchOrder = ((short) (1));
-                            oCol18.ShowSearchOrder = ((short) (1));
-                            oCol18.DefaultValue = " ";
-                            oCol18.HasCheckConstraint = false;
-                            oCol18.FKey = "Resources.TBL319";
-                            oCol18.FKeyAsCommonID = "Resources.ResourcePool";
-                            oCol18.FKeyColName = "CODE";
+                            SchemaColumn oColPOOLID = new SchemaColumn();
+                            oColPOOLID.Name = "POOLID";
+                            oColPOOLID.CommonID = "ID";
+                            oColPOOLID.DataType = "V";
+                            oColPOOLID.ParentObject = oTable;
+                            oColPOOLID.Length = ((short) (10));
+                            oColPOOLID.UseSearchOrder = ((short) (1));
+                            oColPOOLID.ShowSearchOrder = ((short) (1));
+                            oColPOOLID.DefaultValue = " ";
+                            oColPOOLID.HasCheckConstraint = false;
+                            oColPOOLID.FKey = "Resources.TBL319";
+                            oColPOOLID.FKeyAsCommonID = "Resources.ResourcePool";
+                            oColPOOLID.FKeyColName = "CODE";
 
-                            oTable.Columns.Add("POOLID", oCol18);
+                            oTable.Columns.Add("POOLID", oColPOOLID);
 
-                            SchemaColumn oCol16 = new SchemaColumn();
-                            oCol16.Name = "MODBY";
-                            oCol16.CommonID = "LastModifiedBy";
-                            oCol16.DataType = "V";
-                            oCol16.ParentObject = oTable;
-                            oCol16.Length = ((short) (30));
-                            oCol16.UseSearchOrder = ((short) (0));
-                            oCol16.ShowSearchOrder = ((short) (0));
-                            oCol16.DefaultValue = "";
-                            oCol16.HasCheckConstraint = false;
+                            SchemaColumn oColMODBY = new SchemaColumn();
+                            oColMODBY.Name = "MODBY";
+                            oColMODBY.CommonID = "LastModifiedBy";
+                            oColMODBY.DataType = "V";
+                            oColMODBY.ParentObject = oTable;
+                            oColMODBY.Length = ((short) (30));
+                            oColMODBY.UseSearchOrder = ((short) (0));
+                            oColMODBY.ShowSearchOrder = ((short) (0));
+                            oColMODBY.DefaultValue = "";
+                            oColMODBY.HasCheckConstraint = false;
 
-                            oTable.Columns.Add("MODBY", oCol16);
+                            oTable.Columns.Add("MODBY", oColMODBY);
 
-                            SchemaColumn oCol17 = new SchemaColumn();
-                            oCol17.Name = "MODDTTM";
-                            oCol17.CommonID = "LastModifiedDateTime";
-                            oCol17.DataType = "T";
-                            oCol17.ParentObject = oTable;
-                            oCol17.Length = ((short) (0));
-                            oCol17.UseSearchOrder = ((short) (0));
-                            oCol17.ShowSearchOrder = ((short) (0));
-                            oCol17.DefaultValue = "";
-                            oCol17.HasCheckConstraint = false;
+                            SchemaColumn oColMODDTTM = new SchemaColumn();
+                            oColMODDTTM.Name = "MODDTTM";
+                            oColMODDTTM.CommonID = "LastModifiedDateTime";
+                            oColMODDTTM.DataType = "T";
+                            oColMODDTTM.ParentObject = oTable;
+                            oColMODDTTM.Length = ((short) (0));
+                            oColMODDTTM.UseSearchOrder = ((short) (0));
+                            oColMODDTTM.ShowSearchOrder = ((short) (0));
+                            oColMODDTTM.DefaultValue = "";
+                            oColMODDTTM.HasCheckConstraint = false;
 
-                            oTable.Columns.Add("MODDTTM", oCol17);
+                            oTable.Columns.Add("MODDTTM", oColMODDTTM);
 
-                            SchemaColumn oCol14 = new SchemaColumn();
-                            oCol14.Name = "MAXEMP";
-                            oCol14.CommonID = "MaximumNumberOfEmployees";
-                            oCol14.DataType = "I";
-                            oCol14.ParentObject = oTable;
-                            oCol14.Length = ((short) (0));
-                            oCol14.UseSearchOrder = ((short) (2));
-                            oCol14.ShowSearchOrder = ((short) (2));
-                            oCol14.DefaultValue = "";
-                            oCol14.HasCheckConstraint = false;
+                            SchemaColumn oColMAXEMP = new SchemaColumn();
+                            oColMAXEMP.Name = "MAXEMP";
+                            oColMAXEMP.CommonID = "MaximumNumberOfEmployees";
+                            oColMAXEMP.DataType = "I";
+                            oColMAXEMP.ParentObject = oTable;
+                            oColMAXEMP.Length = ((short) (0));
+                            oColMAXEMP.UseSearchOrder = ((short) (2));
+                            oColMAXEMP.ShowSearchOrder = ((short) (2));
+                            oColMAXEMP.DefaultValue = "";
+                            oColMAXEMP.HasCheckConstraint = false;
 
-                            oTable.Columns.Add("MAXEMP", oCol14);
+                            oTable.Columns.Add("MAXEMP", oColMAXEMP);
 
-                            SchemaColumn oCol15 = new SchemaColumn();
-                            oCol15.Name = "POOLKEY";
-                            oCol15.CommonID = "ResourcePoolKey";
-                            oCol15.DataType = "I";
-                            oCol15.ParentObject = oTable;
-                            oCol15.Length = ((short) (0));
-                            oCol15.UseSearchOrder = ((short) (0));
-                            oCol15.ShowSearchOrder = ((short) (0));
-                            oCol15.DefaultValue = "";
-                            oCol15.HasCheckConstraint = false;
-                            oCol15.Key = "PRIMARY";
-                            oCol15.RefTable = "ZEQ_POOLDEFN";
+                            SchemaColumn oColPOOLKEY = new SchemaColumn();
+                            oColPOOLKEY.Name = "POOLKEY";
+                            oColPOOLKEY.CommonID = "ResourcePoolKey";
+                            oColPOOLKEY.DataType = "I";
+                            oColPOOLKEY.ParentObject = oTable;
+                            oColPOOLKEY.Length = ((short) (0));
+                            oColPOOLKEY.UseSearchOrder = ((short) (0));
+                            oColPOOLKEY.ShowSearchOrder = ((short) (0));
+                            oColPOOLKEY.DefaultValue = "";
+                            oColPOOLKEY.HasCheckConstraint = false;
+                            oColPOOLKEY.Key = "PRIMARY";
+                            oColPOOLKEY.RefTable = "ZEQ_POOLDEFN";
                             oTable.PrimaryKeyColl.Add("POOLKEY");
 
-                            oTable.Columns.Add("POOLKEY", oCol15);
+                            oTable.Columns.Add("POOLKEY", oColPOOLKEY);
 
                             m_SchemaTable = oTable;
                         }

@@ -112,7 +112,7 @@ namespace Welririx.Resources
 				}
 
 				Welririx.Core.Result result = null;
-				Welririx.Core.Business.IComponent cooTemp = null;
+				Welririx.Core.Business.IComponent oChildComponent = null;
 
 				if (_userMessageBaseData.FROMUSERKEY == Welririx.Core.Business.NullDefault.IntDefault)
 				{
@@ -120,19 +120,19 @@ namespace Welririx.Resources
 					_userMessageBaseData.SetNotNull("FROMUSERKEY");
 				}
 
-				result = this.GetChild("Welririx.Core.AccessControl.AccessUser", "FromUser", ref cooTemp, true);
+				result = this.GetChild("Welririx.Core.AccessControl.AccessUser", "FromUser", ref oChildComponent, true);
 
 				if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
 				{
-					((Welririx.Core.AccessControl.IAccessUserBase)cooTemp).UserKey = _userMessageBaseData.FROMUSERKEY;
+					((Welririx.Core.AccessControl.IAccessUserBase)oChildComponent).UserKey = _userMessageBaseData.FROMUSERKEY;
 				}
-				else if (cooTemp != null)
+				else if (oChildComponent != null)
 				{
-					_userMessageBaseData.FROMUSERKEY = ((Welririx.Core.AccessControl.IAccessUserBase)cooTemp).UserKey;
+					_userMessageBaseData.FROMUSERKEY = ((Welririx.Core.AccessControl.IAccessUserBase)oChildComponent).UserKey;
 					this.InternalOnPropertyChanged("FROMUSERKEY", _userMessageBaseData.FROMUSERKEY);
 				}
 	
-				return (Welririx.Core.AccessControl.IAccessUser)cooTemp;
+				return (Welririx.Core.AccessControl.IAccessUser)oChildComponent;
 			}
 
 			set
@@ -178,7 +178,7 @@ namespace Welririx.Resources
 				}
 
 				Welririx.Core.Result result = null;
-				Welririx.Core.Business.IComponent cooTemp = null;
+				Welririx.Core.Business.IComponent oChildComponent = null;
 
 				if (_userMessageBaseData.MSGTYPE == Welririx.Core.Business.NullDefault.StringDefault)
 				{
@@ -186,19 +186,19 @@ namespace Welririx.Resources
 					_userMessageBaseData.SetNotNull("MSGTYPE");
 				}
 
-				result = this.GetChild("Welririx.Resources.UserMessageType", "MessageType", ref cooTemp, true);
+				result = this.GetChild("Welririx.Resources.UserMessageType", "MessageType", ref oChildComponent, true);
 
 				if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
 				{
-					((Welririx.Core.Business.IComponentCode)cooTemp).Code = _userMessageBaseData.MSGTYPE;
+					((Welririx.Core.Business.IComponentCode)oChildComponent).Code = _userMessageBaseData.MSGTYPE;
 				}
-				else if (cooTemp != null)
+				else if (oChildComponent != null)
 				{
-					_userMessageBaseData.MSGTYPE = ((Welririx.Core.Business.IComponentCode)cooTemp).Code;
+					_userMessageBaseData.MSGTYPE = ((Welririx.Core.Business.IComponentCode)oChildComponent).Code;
 					this.InternalOnPropertyChanged("MSGTYPE", _userMessageBaseData.MSGTYPE);
 				}
 	
-				return (Welririx.Resources.IUserMessageType)cooTemp;
+				return (Welririx.Resources.IUserMessageType)oChildComponent;
 			}
 
 			set
@@ -370,7 +370,7 @@ namespace Welririx.Resources
 				}
 
 				Welririx.Core.Result result = null;
-				Welririx.Core.Business.IComponent cooTemp = null;
+				Welririx.Core.Business.IComponent oChildComponent = null;
 
 				if (_userMessageBaseData.TOUSERKEY == Welririx.Core.Business.NullDefault.IntDefault)
 				{
@@ -378,19 +378,19 @@ namespace Welririx.Resources
 					_userMessageBaseData.SetNotNull("TOUSERKEY");
 				}
 
-				result = this.GetChild("Welririx.Core.AccessControl.AccessUser", "ToUser", ref cooTemp, true);
+				result = this.GetChild("Welririx.Core.AccessControl.AccessUser", "ToUser", ref oChildComponent, true);
 
 				if (result[0].Code == (long)Welririx.Core.MessageCode.NewChildItemCreated)
 				{
-					((Welririx.Core.AccessControl.IAccessUserBase)cooTemp).UserKey = _userMessageBaseData.TOUSERKEY;
+					((Welririx.Core.AccessControl.IAccessUserBase)oChildComponent).UserKey = _userMessageBaseData.TOUSERKEY;
 				}
-				else if (cooTemp != null)
+				else if (oChildComponent != null)
 				{
-					_userMessageBaseData.TOUSERKEY = ((Welririx.Core.AccessControl.IAccessUserBase)cooTemp).UserKey;
+					_userMessageBaseData.TOUSERKEY = ((Welririx.Core.AccessControl.IAccessUserBase)oChildComponent).UserKey;
 					this.InternalOnPropertyChanged("TOUSERKEY", _userMessageBaseData.TOUSERKEY);
 				}
 	
-				return (Welririx.Core.AccessControl.IAccessUser)cooTemp;
+				return (Welririx.Core.AccessControl.IAccessUser)oChildComponent;
 			}
 
 			set
@@ -582,87 +582,87 @@ namespace Welririx.Resources
 		/// </summary>
 		public override object GetDataValue(string name)
 		{
-			object orValue = null;
+			object oValue = null;
 			switch (name.ToUpper())
 			{
 				case "USERMESSAGEKEY":
 				{
-					orValue = this._userMessageBaseData.USERMESSAGEKEY;
+					oValue = this._userMessageBaseData.USERMESSAGEKEY;
 					break;
 				}
 				case "ADDBY":
 				{
 					if (base.CanAutoLoad(name)) base.LoadByKey();
-					orValue = this._userMessageBaseData.ADDBY;
+					oValue = this._userMessageBaseData.ADDBY;
 					break;
 				}
 				case "ADDDTTM":
 				{
 					if (base.CanAutoLoad(name)) base.LoadByKey();
-					orValue = this._userMessageBaseData.ADDDTTM;
+					oValue = this._userMessageBaseData.ADDDTTM;
 					break;
 				}
 				case "FROMUSERKEY":
 				{
 					if (base.CanAutoLoad(name)) base.LoadByKey();
-					orValue = this._userMessageBaseData.FROMUSERKEY;
+					oValue = this._userMessageBaseData.FROMUSERKEY;
 					break;
 				}
 				case "MODBY":
 				{
 					if (base.CanAutoLoad(name)) base.LoadByKey();
-					orValue = this._userMessageBaseData.MODBY;
+					oValue = this._userMessageBaseData.MODBY;
 					break;
 				}
 				case "MODDTTM":
 				{
 					if (base.CanAutoLoad(name)) base.LoadByKey();
-					orValue = this._userMessageBaseData.MODDTTM;
+					oValue = this._userMessageBaseData.MODDTTM;
 					break;
 				}
 				case "MSGBODY":
 				{
 					if (base.CanAutoLoad(name)) base.LoadByKey();
-					orValue = this._userMessageBaseData.MSGBODY;
+					oValue = this._userMessageBaseData.MSGBODY;
 					break;
 				}
 				case "MSGSEVERITY":
 				{
 					if (base.CanAutoLoad(name)) base.LoadByKey();
-					orValue = this._userMessageBaseData.MSGSEVERITY;
+					oValue = this._userMessageBaseData.MSGSEVERITY;
 					break;
 				}
 				case "MSGSTATUS":
 				{
 					if (base.CanAutoLoad(name)) base.LoadByKey();
-					orValue = this._userMessageBaseData.MSGSTATUS;
+					oValue = this._userMessageBaseData.MSGSTATUS;
 					break;
 				}
 				case "MSGSUBJECT":
 				{
 					if (base.CanAutoLoad(name)) base.LoadByKey();
-					orValue = this._userMessageBaseData.MSGSUBJECT;
+					oValue = this._userMessageBaseData.MSGSUBJECT;
 					break;
 				}
 				case "MSGTYPE":
 				{
 					if (base.CanAutoLoad(name)) base.LoadByKey();
-					orValue = this._userMessageBaseData.MSGTYPE;
+					oValue = this._userMessageBaseData.MSGTYPE;
 					break;
 				}
 				case "TOUSERKEY":
 				{
 					if (base.CanAutoLoad(name)) base.LoadByKey();
-					orValue = this._userMessageBaseData.TOUSERKEY;
+					oValue = this._userMessageBaseData.TOUSERKEY;
 					break;
 				}
 				default: 
 				{
-					orValue = base.GetDataValue(name);
+					oValue = base.GetDataValue(name);
 					break;
 				}
 			}
-			return orValue;
+			return oValue;
 		}
 
 		public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships)

@@ -140,14 +140,14 @@ namespace Welririx.Core.Business
 			if (type == null || (value == null ? type.IsValueType : !type.IsInstanceOfType(value)))
 				return new Result(this, (long)MessageCodes.Component_ErrorInvalidValue, ResultSeverity.Error,
 					LoadLocalString("Component_ErrorInvalidValue", name, type == null ? "" : type.ToString(), Convert.ToString(value)));
-			bool key = IsKeyColumn(name);
-			if (!key && CanAutoLoad(name))
+			bool isKey = IsKeyColumn(name);
+			if (!isKey && CanAutoLoad(name))
 				LoadByKey();
 			if (!Equals(data.GetValue(name), value))
 			{
 				data.SetDirty(name);
 				data.SetValue(name, value);
-				if (key)
+				if (isKey)
 				{
 					IsValid = false;
 					IsLoaded = false;
